@@ -40,7 +40,7 @@ namespace ActSetCommand
 
             // The platform is read once, and every setter then chooses its key or value names from
             // this flag.
-            if (ActSystemUI.Common.GetPlatform() == ActSystemUI.Common.Platform.MOBILE)
+            if (ActSystemUI.Common.GetPlatform() == ActSystemUI.Platform.PocketPC)
             {
                 m_IsMobile = true;
             }
@@ -203,7 +203,7 @@ namespace ActSetCommand
             SetMekuriKey_Enable(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOENABLE", "0"), m_IsMobile);
 
             /* キー放し検出時間 */
-            SetMekuriKey_Auto(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOTIME", "800"), m_IsMobile);
+            SetMekuriKey_Auto(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOTIME", "3"), m_IsMobile);
 
             /* USB通信設定 */
             SetUSBConnect(ini.IniReadValue("CONNECT", "USB_CONNECT", "0"), m_IsMobile);
@@ -282,8 +282,7 @@ namespace ActSetCommand
                 RegistryKey parentKey = Registry.LocalMachine.CreateSubKey("HARDWARE\\DEVICEMAP\\KEYBD");
 
                 // Starts at 500, so any input outside "0" to "5" still writes 500 ms rather than
-                // leaving the old value. Note that Main's default "800" is not one of the cases,
-                // so a missing entry writes 500.
+                // leaving the old value. Main's default "3" gives 800.
                 int timeVal = 500;
 
                 switch (p)
@@ -1486,6 +1485,7 @@ namespace ActSetCommand
                 m_pClassInfo = Marshal.AllocHGlobal(72);
                 try
                 {
+                    Marshal.Copy(new byte[72], 0, m_pClassInfo, 72);
                     // Caps the copy at 72 bytes, which is 36 UTF-16 characters. A longer name is
                     // cut off there; for example a 40-character name gives 80 bytes and only the
                     // first 72 are used.
@@ -1493,9 +1493,9 @@ namespace ActSetCommand
                     // Copies exactly 72 bytes back over the start of the stored Owner value, so
                     // only the first 72 bytes change and anything after them keeps its old
                     // contents. When the new name encodes to fewer than 72 bytes, the tail of that
-                    // window is whatever the unmanaged buffer already held, not zeros. If the
-                    // stored value is shorter than 72 bytes, this copy throws, the catch swallows
-                    // it and Owner is left as it was.
+                    // window is the zeros the buffer was cleared to. If the stored value is
+                    // shorter than 72 bytes, this copy throws, the catch swallows it and Owner is
+                    // left as it was.
                     Marshal.Copy(m_pClassInfo, nowVal, 0, 72);
                 }
                 finally

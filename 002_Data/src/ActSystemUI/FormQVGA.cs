@@ -149,7 +149,7 @@ namespace ActSystemUI
         {
             Common.HideHHTaskBar();
             Common.ShowFullScreen(this);
-            if (Common.GetPlatform() == PLATFORMID.PID_MOBILE)
+            if (Common.GetPlatform() == Platform.PocketPC)
             {
                 m_IsMobile = true;
             }
@@ -159,7 +159,7 @@ namespace ActSystemUI
                 Common.ShowFullScreen(this);
             }
 
-            if (Common.GetPlatform() == PLATFORMID.PID_MOBILE)
+            if (Common.GetPlatform() == Platform.PocketPC)
             {
                 m_IsMobile = true;
             }
