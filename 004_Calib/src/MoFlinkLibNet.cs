@@ -651,7 +651,7 @@ namespace Calib
             public static int FLKReadStatus(IntPtr hPort, FLK_STATUS flkstatus)
             {
                 int iRet = 0;
-                // The buffer is 2575 bytes. Only the first 532 bytes are decoded afterwards.
+                // The buffer is 2575 bytes. The first 2574 bytes are decoded afterwards.
                 byte[] flkStatus = new byte[flkstatus.length + 1];
 
                 try
@@ -1248,8 +1248,8 @@ namespace Calib
                     flkstatus.FileName[i] = (Char)nCode;
                 }
                 // These four Int32 fields come right after the name, at offsets 516, 520, 524 and
-                // 528, and the read ends at offset 532. Data, data_size and data_count are not
-                // filled here and keep whatever values they had before.
+                // 528. Data follows at offset 532 as 2034 one-byte units, then data_size at 2566
+                // and data_count at 2570, and the read ends at offset 2574.
                 flkstatus.total_size = BitConverter.ToInt32(ByteBuf, jcount);
                 jcount += 4;
                 flkstatus.total_count = BitConverter.ToInt32(ByteBuf, jcount);
@@ -1257,6 +1257,14 @@ namespace Calib
                 flkstatus.file_size = BitConverter.ToInt32(ByteBuf, jcount);
                 jcount += 4;
                 flkstatus.file_count = BitConverter.ToInt32(ByteBuf, jcount);
+                jcount += 4;
+                for (int i = 0; i < 2034; i++)
+                {
+                    flkstatus.Data[i] = (Char)ByteBuf[jcount++];
+                }
+                flkstatus.data_size = BitConverter.ToInt32(ByteBuf, jcount);
+                jcount += 4;
+                flkstatus.data_count = BitConverter.ToInt32(ByteBuf, jcount);
                 jcount += 4;
             }
 
