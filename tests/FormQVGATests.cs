@@ -44,8 +44,7 @@ namespace Tests
             Set(HKLM, @"Drivers\BuiltIn\Vibrator\WireRead", "Mute", 0);
             Set(HKLM, @"Drivers\USB\FunctionDrivers\Serial_Class", "idProduct", 8195);
 
-            FormQVGA form = Ui.Open();
-            try
+            Ui.With(form =>
             {
                 Assert.Equal(11, form.Find<TabControl>("tabMain").TabPages.Count);
                 Assert.Equal("Hanako", form.Find<TextBox>("txtOwner_Name").Text);
@@ -54,36 +53,26 @@ namespace Tests
                     { "cboAc_OffBrighttnessTime", 30 }, { "cboSound_Volume", 4 }, { "cboAlarm_Sound", 1 }, { "cboKey_Sound", 1 },
                     { "cboWarning_Buzzer", 3 }, { "cboRing_Vibrator", 1 }, { "cboUsb", 2 } };
                 Assert.All(expected, e => Assert.Equal(e.Value, form.Find<ComboBox>(e.Key).SelectedValue));
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
+            });
         }
 
         [Fact]
         public void SetSizeDoublesTheLayout()
         {
-            FormQVGA form = Ui.Open();
-            try
+            Ui.With(form =>
             {
                 Button ok = form.Find<Button>("btnOK");
                 Rectangle before = ok.Bounds;
                 form.SetSize(form.Find<Panel>("panel1").Controls);
                 Assert.Equal(new Rectangle(before.X * 2, before.Y * 2, before.Width * 2, before.Height * 2), ok.Bounds);
                 Assert.Equal(18, ok.Font.Size);
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
+            });
         }
 
         [Fact]
         public void LeavingAPageWithAnErrorShowsThatPage()
         {
-            FormQVGA form = Ui.Open();
-            try
+            Ui.With(form =>
             {
                 TabControl tabMain = form.Find<TabControl>("tabMain");
                 TextBox owner = form.Find<TextBox>("txtOwner_Name");
@@ -115,18 +104,13 @@ namespace Tests
                 Choose(form, "cboApp_Sound", 1);
                 Assert.Empty(Ui.Answering(() => tabMain.SelectedIndex = 8));
                 Assert.Equal(8, tabMain.SelectedIndex);
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
+            });
         }
 
         [Fact]
         public void OwnerNameIsCutToMaxLengthBytes()
         {
-            FormQVGA form = Ui.Open();
-            try
+            Ui.With(form =>
             {
                 TextBox owner = form.Find<TextBox>("txtOwner_Name");
                 owner.Text = new string('a', 45);
@@ -136,11 +120,7 @@ namespace Tests
                 Assert.Equal("a\u3042", form.CutStr("a\u3042b", 1 + wide));
                 Assert.Equal("a", form.CutStr("a\u3042b", wide));
                 Assert.Equal("", form.CutStr(null, 4));
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
+            });
         }
 
         [Fact]
@@ -182,16 +162,11 @@ namespace Tests
             Assert.True(form.IsDisposed);
             Assert.Equal("Taro", new IniFileOP(SETTINGS_FILE).IniReadValue("SYSTEM", "USERNAME", ""));
 
-            FormQVGA again = Ui.Open();
-            try
+            Ui.With(again =>
             {
                 Assert.Equal("Taro", again.Find<TextBox>("txtOwner_Name").Text);
                 Assert.All(choices, c => Assert.Equal(c.Value, again.Find<ComboBox>(c.Key).SelectedValue));
-            }
-            finally
-            {
-                Ui.Close(again);
-            }
+            });
         }
 
         [Fact]

@@ -21,6 +21,22 @@ namespace Tests
             return form;
         }
 
+        /// <summary>
+        /// Opens the form, runs test on it, and closes it.
+        /// </summary>
+        public static void With(Action<FormQVGA> test)
+        {
+            FormQVGA form = Open();
+            try
+            {
+                test(form);
+            }
+            finally
+            {
+                Close(form);
+            }
+        }
+
         public static T Find<T>(this Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
