@@ -14,8 +14,6 @@ namespace Tests
         const string DUMP = @"System\ErrorReporting\DumpSettings";
         const string SPEED = @"ControlPanel\Speed";
         const string TIMEOUTS = @"System\CurrentControlSet\Control\Power\Timeouts";
-        const string BACKLIGHT = @"Drivers\Display\PXA3XX\Data";
-        const string VOLUME = @"ControlPanel\Volume";
         const string OWNER = @"ControlPanel\Owner";
         const string KEYBD = @"HARDWARE\DEVICEMAP\KEYBD";
         const string ALARM_BUZZER = @"Drivers\BuiltIn\Buzzer\Alarm";

@@ -18,6 +18,10 @@ namespace Tests
         public static readonly RegistryKey HKLM = Registry.LocalMachine;
         public static readonly RegistryKey HKCU = Registry.CurrentUser;
 
+        public const string SETTINGS_FILE = @"\FlashDisk\System Settings\SystemSetting.dat";
+        public const string VOLUME = @"ControlPanel\Volume";
+        public const string BACKLIGHT = @"Drivers\Display\PXA3XX\Data";
+
         /// <summary>
         /// Deletes every key the programs write, so a test starts from an empty registry.
         /// </summary>

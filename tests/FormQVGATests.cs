@@ -16,10 +16,6 @@ namespace Tests
     /// </summary>
     public class FormQVGATests
     {
-        const string SETTINGS_FILE = @"\FlashDisk\System Settings\SystemSetting.dat";
-        const string VOLUME = @"ControlPanel\Volume";
-        const string BACKLIGHT = @"Drivers\Display\PXA3XX\Data";
-
         public FormQVGATests()
         {
             ClearRegistry();

@@ -14,8 +14,6 @@ namespace Tests
     /// </summary>
     public class SaveAndReadBackTests
     {
-        const string SETTINGS_FILE = @"\FlashDisk\System Settings\SystemSetting.dat";
-
         public SaveAndReadBackTests()
         {
             ClearRegistry();
@@ -100,16 +98,16 @@ namespace Tests
             Assert.Equal("none", ini.IniReadValue("POWERSAVE", "BAT_USERIDLETIME", "none"));
 
             const string TIMEOUTS = @"System\CurrentControlSet\Control\Power\Timeouts";
-            const string BACKLIGHT = @"ControlPanel\BackLight";
+            const string MOBILE_BACKLIGHT = @"ControlPanel\BackLight";
             Set(HKLM, TIMEOUTS, "BattSuspendTimeout", 180);
             Set(HKLM, TIMEOUTS, "ACSuspendTimeout", 600);
             Set(HKLM, TIMEOUTS, "BattSuspend", 60);
-            Set(HKCU, BACKLIGHT, "BacklightBatteryValue", 3);
-            Set(HKCU, BACKLIGHT, "BacklightBatteryDimEnable", 1);
-            Set(HKCU, BACKLIGHT, "BacklightBatteryDimTime", 20);
-            Set(HKCU, BACKLIGHT, "BatteryTimeout", 30);
-            Set(HKCU, BACKLIGHT, "ACTimeout", 0);
-            Set(HKCU, BACKLIGHT, "BacklightExternalOffEnable", 1);
+            Set(HKCU, MOBILE_BACKLIGHT, "BacklightBatteryValue", 3);
+            Set(HKCU, MOBILE_BACKLIGHT, "BacklightBatteryDimEnable", 1);
+            Set(HKCU, MOBILE_BACKLIGHT, "BacklightBatteryDimTime", 20);
+            Set(HKCU, MOBILE_BACKLIGHT, "BatteryTimeout", 30);
+            Set(HKCU, MOBILE_BACKLIGHT, "ACTimeout", 0);
+            Set(HKCU, MOBILE_BACKLIGHT, "BacklightExternalOffEnable", 1);
 
             RegReader reader = new RegReader(true);
             Assert.Equal(new[] { "180", "600", "3", "20", "30", "0" }, new[] {
