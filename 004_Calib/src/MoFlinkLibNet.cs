@@ -2187,7 +2187,23 @@ namespace Calib
 			///<returns>ローカルアドレス</returns>
 			public static char[] GetLocalIP()
 			{
-				return null;
+				Char[] temp = new char[32];
+				temp.Initialize();
+				unsafe
+				{
+				    try
+				    {
+				        char* sPropVal = MnmdllApi.GetLocalIPEx();
+				        for (int i = 0; i < 32; i++)
+				        {
+				            temp[i] = *sPropVal++;
+				        }
+				    }
+				    catch (Exception)
+				    {
+				    }
+				}
+				return temp;
 			}
             ///<summary>
             /// ローカルポート番号の取得
@@ -2243,7 +2259,23 @@ namespace Calib
             ///<returns>ローカルコンピュータ名称</returns>
             public static char[] GetLocalName()
             {
-                return null;
+                Char[] temp = new char[32];
+                temp.Initialize();
+                unsafe
+                {
+                    try
+                    {
+                        char* sPropVal = MnmdllApi.GetLocalNameEx();
+                        for (int i = 0; i < 32; i++)
+                        {
+                            temp[i] = *sPropVal++;
+                        }
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                return temp;
 			}
             ///<summary>
             /// ローカルコンピュータ名称のセット

@@ -15,6 +15,9 @@ namespace CalibTests
             MnmApi.SetRemoteIP("127.0.0.1");
             MnmApi.SetRemotePort(5000);
             Assert.Equal("127.0.0.1", Text(MnmApi.GetRemoteIP()));
+            MnmApi.SetLocalIP("127.0.0.1");
+            MnmApi.SetLocalName("HT01");
+            Assert.Equal(new[] { "127.0.0.1", "HT01" }, new[] { Text(MnmApi.GetLocalIP()), Text(MnmApi.GetLocalName()) });
             Assert.True(MnmApi.Connect());
 
             // The host echoes each record to the next Drecv.
