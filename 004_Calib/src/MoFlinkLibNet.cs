@@ -2191,17 +2191,17 @@ namespace Calib
 				temp.Initialize();
 				unsafe
 				{
-				    try
-				    {
-				        char* sPropVal = MnmdllApi.GetLocalIPEx();
-				        for (int i = 0; i < 32; i++)
-				        {
-				            temp[i] = *sPropVal++;
-				        }
-				    }
-				    catch (Exception)
-				    {
-				    }
+					try
+					{
+						char* sPropVal = MnmdllApi.GetLocalIPEx();
+						for (int i = 0; i < 32; i++)
+						{
+							temp[i] = *sPropVal++;
+						}
+					}
+					catch (Exception)
+					{
+					}
 				}
 				return temp;
 			}
