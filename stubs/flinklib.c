@@ -10,7 +10,8 @@
  *   sent back to the next receive, keeps database entries under their keys, and its files are
  *   those in the same folder.
  * Structures travel as packed little-endian byte buffers, names as UTF-16 units (characters of the
- * Basic Multilingual Plane); strings handed back are UTF-16 in static buffers.
+ * Basic Multilingual Plane); strings are ANSI, as the wrappers import them, and those handed back
+ * are in static buffers.
  */
 #define _GNU_SOURCE
 #include <dirent.h>
@@ -435,10 +436,10 @@ int FLKCmdRecv(void *hPort, short *endKind, const char *script)
 #define hml_ERR_NOTCONNECT 102
 #define MAXDATA 10000
 
-/* A value kept by Set…Ex and returned by Get…Ex; strings are kept as UTF-16 of the given size. */
+/* A value kept by Set…Ex and returned by Get…Ex; strings are kept as given, cut to the given size. */
 #define PROP(T, N) static T N; T Get##N##Ex(void) { return N; } void Set##N##Ex(T v) { N = v; }
-#define SPROP(N, SIZE) static uint16_t N[SIZE]; uint16_t *Get##N##Ex(void) { return N; } \
-    void Set##N##Ex(const char *s) { widen(N, SIZE, s, s ? (int)strlen(s) : 0); }
+#define SPROP(N, SIZE) static char N[SIZE]; char *Get##N##Ex(void) { return N; } \
+    void Set##N##Ex(const char *s) { snprintf(N, SIZE, "%s", s ? s : ""); }
 
 PROP(short, ProcessCode) PROP(short, ConnectRetry) PROP(short, ConnectTout) PROP(short, SendRetry)
 PROP(short, SendTout) PROP(short, RecvRetry) PROP(short, RecvTout) PROP(short, BlockSize)
@@ -448,9 +449,8 @@ PROP(unsigned short, LocalPort) PROP(unsigned short, RemotePort)
 SPROP(ProcessCodeStr, 33) SPROP(LocalIP, 32) SPROP(LocalName, 32) SPROP(RemoteIP, 32)
 SPROP(DrecvCparam, 26) SPROP(HmlTempPath, 257)
 
-static uint16_t DrecvSData[MAXDATA + 1], part[MAXDATA + 1];
-static unsigned char DrecvSDataB[MAXDATA + 1], partB[MAXDATA + 1];
-static int wideLen, divW, divB, connected, fstatus = 1;
+static unsigned char DrecvSDataB[MAXDATA + 1], part[MAXDATA + 1], partB[MAXDATA + 1];
+static int divS, divB, connected, fstatus = 1;
 static struct { int set, len, eot; unsigned char data[MAXDATA]; char cparam[26]; } record;   /* at the host */
 static struct entry { struct entry *next; char *key, *data; } *db;                          /* the host's database */
 typedef struct { int set, append; char local[PATH_MAX], pc[PATH_MAX / 2]; } Args;
@@ -465,15 +465,14 @@ static int fail(const char *func, int code)
     return 0;
 }
 
-/* Makes n bytes the received data: as bytes, as UTF-16 and as its length, parts read from the start. */
+/* Makes n bytes the received data and its length, parts read from the start. */
 static void receive(const void *p, int n)
 {
     if (n > MAXDATA) n = MAXDATA;
     memset(DrecvSDataB, 0, sizeof DrecvSDataB);
     memcpy(DrecvSDataB, p, (size_t)n);
-    wideLen = widen(DrecvSData, MAXDATA + 1, p, n);
     DrecvSDatalen = (short)n;
-    divW = divB = 0;
+    divS = divB = 0;
 }
 
 static int send_record(const char *func, const char *cparam, const void *data, int n, int eot)
@@ -564,16 +563,16 @@ int DrecvEx(void)
     if (!record.set) return fail(__func__, hml_ERR_NG);
     record.set = 0;
     receive(record.data, record.len);
-    widen(DrecvCparam, 26, record.cparam, (int)strlen(record.cparam));
+    snprintf(DrecvCparam, sizeof DrecvCparam, "%s", record.cparam);
     DrecvCparamlen = (short)strlen(record.cparam);
     DrecvEot = (short)record.eot;
     return 1;
 }
 
-uint16_t *GetDrecvSDataEx(void) { return DrecvSData; }
+char *GetDrecvSDataEx(void) { return (char *)DrecvSDataB; }
 void SetDrecvSDataEx(const char *s) { receive(s ? s : "", s ? (int)strlen(s) : 0); }
 unsigned char *GetDrecvSDataBEx(void) { return DrecvSDataB; }
-uint16_t *GetDrecvSDataDivEx(short want, short *got) { return divide(part, DrecvSData, wideLen, &divW, 2, want, got); }
+char *GetDrecvSDataDivEx(short want, short *got) { return divide(part, DrecvSDataB, DrecvSDatalen, &divS, 1, want, got); }
 unsigned char *GetDrecvSDataBDivEx(short want, short *got) { return divide(partB, DrecvSDataB, DrecvSDatalen, &divB, 1, want, got); }
 
 int FsendEx(const char *path) { Args a; keep(&a, path, "", 0); return run(__func__, &a, 1); }

@@ -2150,15 +2150,9 @@ namespace Calib
                     {
                         // The pointer points into memory owned by the library. This method copies
                         // from it and never frees it.
-                        char* sPropVal = MnmdllApi.GetProcessCodeStrEx();
-                        // Always copies exactly 33 chars from the native pointer, without stopping
-                        // at a terminator. A zero read therefore does not end the copy.
-                        for (int i = 0; i < MnmDef.MNMPROCESSCODESIZE; i++)
-                        {
-                            // A char* here steps 2 bytes per element, so 33 elements cover 66
-                            // bytes of native memory.
-                            temp[i] = *sPropVal++;
-                        }
+                        sbyte* sPropVal = MnmdllApi.GetProcessCodeStrEx();
+                        // The library's strings are ANSI: decodes the bytes up to the NUL code.
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -2193,11 +2187,8 @@ namespace Calib
 				{
 					try
 					{
-						char* sPropVal = MnmdllApi.GetLocalIPEx();
-						for (int i = 0; i < 32; i++)
-						{
-							temp[i] = *sPropVal++;
-						}
+						sbyte* sPropVal = MnmdllApi.GetLocalIPEx();
+						new string(sPropVal).ToCharArray().CopyTo(temp, 0);
 					}
 					catch (Exception)
 					{
@@ -2265,11 +2256,8 @@ namespace Calib
                 {
                     try
                     {
-                        char* sPropVal = MnmdllApi.GetLocalNameEx();
-                        for (int i = 0; i < 32; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        sbyte* sPropVal = MnmdllApi.GetLocalNameEx();
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -2298,8 +2286,7 @@ namespace Calib
             ///<returns>HTのアドレス</returns>
             public static char[] GetRemoteIP()
             {
-                // A fixed 32-unit buffer. The native string is copied in full width, with no
-                // length check.
+                // A fixed 32-unit buffer, which holds the native string and its NUL code.
                 Char[] temp = new char[32];
                 temp.Initialize();
                 unsafe
@@ -2308,13 +2295,9 @@ namespace Calib
                     {
                         // The pointer points into memory owned by the library and is only read
                         // here.
-                        char* sPropVal = MnmdllApi.GetRemoteIPEx();
-                        // Reads 32 two-byte units (64 bytes) from the returned pointer, whatever
-                        // the string's real length.
-                        for (int i = 0; i < 32; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        sbyte* sPropVal = MnmdllApi.GetRemoteIPEx();
+                        // Decodes the ANSI bytes up to the NUL code.
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -2617,13 +2600,9 @@ namespace Calib
                     {
                         // The pointer points into memory owned by the library and is only read
                         // here.
-                        char* sPropVal = MnmdllApi.GetDrecvSDataEx();
-                        // Always copies all 10001 chars (20002 bytes) from the native pointer. It
-                        // ignores GetDrecvSDatalen and any terminator.
-                        for (int i = 0; i < 10001; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        sbyte* sPropVal = MnmdllApi.GetDrecvSDataEx();
+                        // Decodes the ANSI bytes up to the NUL code. It ignores GetDrecvSDatalen.
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -2725,13 +2704,10 @@ namespace Calib
                     {
                         // The pointer points into memory owned by the library and is only read
                         // here.
-                        char* sPropVal = MnmdllApi.GetDrecvCparamEx();
+                        sbyte* sPropVal = MnmdllApi.GetDrecvCparamEx();
 
-                        // Always copies 26 two-byte units from the pointer.
-                        for (int i = 0; i < MnmDef.MNMCPARAMSIZE; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        // Decodes the ANSI bytes up to the NUL code.
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -2968,12 +2944,9 @@ namespace Calib
                     {
                         // The pointer points into memory owned by the library and is only read
                         // here.
-                        char* sPropVal = MnmdllApi.GetHmlTempPathEx();
-                        // Copies all 257 units from the pointer without looking for a terminator.
-                        for (int i = 0; i < 257; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        sbyte* sPropVal = MnmdllApi.GetHmlTempPathEx();
+                        // Decodes the ANSI bytes up to the NUL code.
+                        new string(sPropVal).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -3057,13 +3030,10 @@ namespace Calib
                 {
                     try
                     {
-                        // SizeRead is passed by reference and set by the native side. The loop
-                        // below still copies 10001 units whatever its value.
-                        char* sPropVal = MnmdllApi.GetDrecvSDataDivEx(SizeToRead, ref SizeRead);
-                        for (int i = 0; i < 10001; i++)
-                        {
-                            temp[i] = *sPropVal++;
-                        }
+                        // SizeRead is passed by reference and set by the native side to the
+                        // number of ANSI bytes read, which are decoded.
+                        sbyte* sPropVal = MnmdllApi.GetDrecvSDataDivEx(SizeToRead, ref SizeRead);
+                        new string(sPropVal, 0, SizeRead).ToCharArray().CopyTo(temp, 0);
                     }
                     catch (Exception)
                     {
@@ -3087,10 +3057,9 @@ namespace Calib
                 {
                     try
                     {
-                        // SizeRead is updated by the native call. The copy length stays fixed at
-                        // 10001 bytes.
+                        // SizeRead is updated by the native call, and that many bytes are copied.
                         byte* sPropVal = MnmdllApi.GetDrecvSDataBDivEx(SizeToRead, ref SizeRead);
-                        for (int i = 0; i < 10001; i++)
+                        for (int i = 0; i < SizeRead; i++)
                         {
                             temp[i] = *sPropVal++;
                         }
@@ -3310,7 +3279,7 @@ namespace Calib
             ///</summary>
             ///<returns>プロセスコード</returns>
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe char* GetProcessCodeStrEx();
+            public static extern unsafe sbyte* GetProcessCodeStrEx();
 
             /// <summary>
             /// The string is marshalled as ANSI and copied for the call, so the native side gets no
@@ -3320,7 +3289,7 @@ namespace Calib
             public static extern void SetProcessCodeStrEx(string lpszNewValue);
 
 			[DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-			public static extern unsafe char* GetLocalIPEx();
+			public static extern unsafe sbyte* GetLocalIPEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern UInt16 GetLocalPortEx();
@@ -3332,13 +3301,13 @@ namespace Calib
             public static extern void SetLocalPortEx(UInt16 nNewValue);
 
 			[DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-			public static extern unsafe char* GetLocalNameEx();
+			public static extern unsafe sbyte* GetLocalNameEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern void SetLocalNameEx(string lpszNewValue);
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe char* GetRemoteIPEx();
+            public static extern unsafe sbyte* GetRemoteIPEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern void SetRemoteIPEx(string lpszNewValue);
@@ -3392,7 +3361,7 @@ namespace Calib
             public static extern void SetBlockSizeEx(Int16 nNewValue);
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe Char* GetDrecvSDataEx();
+            public static extern unsafe sbyte* GetDrecvSDataEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern void SetDrecvSDataEx(string lpszNewValue);
@@ -3407,7 +3376,7 @@ namespace Calib
             public static extern void SetDrecvSDatalenEx(Int16 nNewValue);
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe Char* GetDrecvCparamEx();
+            public static extern unsafe sbyte* GetDrecvCparamEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern void SetDrecvCparamEx(string lpszNewName);
@@ -3449,7 +3418,7 @@ namespace Calib
             public static extern void SetHmlSendToEx(Int16 nNewValue);
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe Char* GetHmlTempPathEx();
+            public static extern unsafe sbyte* GetHmlTempPathEx();
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern void SetHmlTempPathEx(string lpszNewValue);
@@ -3476,7 +3445,7 @@ namespace Calib
             /// SizeRead is by ref, so the library can report how many units it produced.
             /// </summary>
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
-            public static extern unsafe Char* GetDrecvSDataDivEx(Int16 SizeToRead, ref Int16 SizeRead);
+            public static extern unsafe sbyte* GetDrecvSDataDivEx(Int16 SizeToRead, ref Int16 SizeRead);
 
             [DllImport("FlinkLib.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Winapi)]
             public static extern unsafe byte* GetDrecvSDataBDivEx(Int16 SizeToRead, ref Int16 SizeRead);

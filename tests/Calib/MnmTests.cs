@@ -17,7 +17,10 @@ namespace CalibTests
             Assert.Equal("127.0.0.1", Text(MnmApi.GetRemoteIP()));
             MnmApi.SetLocalIP("127.0.0.1");
             MnmApi.SetLocalName("HT01");
-            Assert.Equal(new[] { "127.0.0.1", "HT01" }, new[] { Text(MnmApi.GetLocalIP()), Text(MnmApi.GetLocalName()) });
+            MnmApi.SetProcessCodeStr("P01");
+            MnmApi.SetHmlTempPath(@"\FlashDisk\受信.tmp");
+            Assert.Equal(new[] { "127.0.0.1", "HT01", "P01", @"\FlashDisk\受信.tmp" },
+                new[] { Text(MnmApi.GetLocalIP()), Text(MnmApi.GetLocalName()), Text(MnmApi.GetProcessCodeStr()), Text(MnmApi.GetHmlTempPath()) });
             Assert.True(MnmApi.Connect());
 
             // The host echoes each record to the next Drecv.
