@@ -110,15 +110,14 @@ namespace Calib
         {
             public static int CAMOpen()
             {
-                // Stays 0 unless the native call returns. That is the value returned after a
-                // caught exception in this and every other wrapper in Api.
-                int nDllRet = 0;
+                // Stays Def.FUNCTION_UNSUPPORT unless the native call returns. That is the value
+                // returned after a caught exception in this and every other wrapper in Api.
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     // If the call throws, for example because CameraLib.dll cannot be loaded or
                     // the entry point is missing, the exception text is shown in a message box and
-                    // 0 is returned. That value equals Def.CAM_SUCCESS, so a caller cannot tell a
-                    // thrown exception from success by the return code alone.
+                    // Def.FUNCTION_UNSUPPORT is returned, so a caller sees a failure.
                     nDllRet = dllApi.CAMOpen();
                 }
                 catch (Exception e)
@@ -132,7 +131,7 @@ namespace Calib
 
             public static int CAMClose()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMClose();
@@ -151,7 +150,7 @@ namespace Calib
             /// </summary>
             public static int CAMStartPreview(IntPtr hWnd, int nX, int nY, int nResSize)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMStartPreview(hWnd, nX, nY, nResSize);
@@ -165,7 +164,7 @@ namespace Calib
 
             public static int CAMStopPreview()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMStopPreview();
@@ -183,7 +182,7 @@ namespace Calib
             /// </summary>
             public static int CAMSingleCapture(string lpszFileName, int nImageFormat, int nResSize)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSingleCapture(lpszFileName, nImageFormat, nResSize);
@@ -201,7 +200,7 @@ namespace Calib
             /// </summary>
             public static int CAMGetImageSettings(ref CameraLibNet.CAM_IMAGE_SET lpImageSettings)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetImageSettings(ref lpImageSettings);
@@ -219,7 +218,7 @@ namespace Calib
             /// </summary>
             public static int CAMSetImageSettings(ref CameraLibNet.CAM_IMAGE_SET lpImageSettings)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetImageSettings(ref lpImageSettings);
@@ -237,7 +236,7 @@ namespace Calib
             /// </summary>
             public static int CAMContinuousCapture(string lpszFileName, int nImageFormat, int nNumOfFiles, int nFrameRate)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMContinuousCapture(lpszFileName, nImageFormat, nNumOfFiles, nFrameRate);
@@ -255,7 +254,7 @@ namespace Calib
             /// </summary>
             public static int CAMGetLightMode()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetLightMode();
@@ -269,7 +268,7 @@ namespace Calib
 
             public static int CAMSetLightMode(int nLightMode)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetLightMode(nLightMode);
@@ -287,7 +286,7 @@ namespace Calib
             /// </summary>
             public static int CAMGetDigitalZoom()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetDigitalZoom();
@@ -301,7 +300,7 @@ namespace Calib
 
             public static int CAMSetDigitalZoom(int nZoom)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetDigitalZoom(nZoom);
@@ -319,7 +318,7 @@ namespace Calib
             /// </summary>
             public static int CAMGetSensitivity()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetSensitivity();
@@ -333,7 +332,7 @@ namespace Calib
 
             public static int CAMSetSensitivity(int nSensitivity)
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetSensitivity(nSensitivity);
@@ -350,7 +349,7 @@ namespace Calib
             /// </summary>
             public static int CAMRedrawPreview()
             {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMRedrawPreview();
@@ -369,7 +368,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMSingleCaptureEx(ref byte pbImage, int nResSize, int nColorSpace, int nReserved)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSingleCaptureEx(ref pbImage, nResSize, nColorSpace, nReserved);
@@ -383,7 +382,7 @@ namespace Calib
 
 		    public static int CAMIlluminationOn(bool bEnable)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMIlluminationOn(bEnable);
@@ -400,7 +399,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMGetIllumination(ref int pBrightness)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetIllumination(ref pBrightness);
@@ -414,7 +413,7 @@ namespace Calib
 
 		    public static int CAMSetIllumination(int dwBrightness)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetIllumination(dwBrightness);
@@ -431,7 +430,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMGetIris(ref int pIris)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetIris(ref pIris);
@@ -445,7 +444,7 @@ namespace Calib
 
 		    public static int CAMSetIris(int dwIris)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetIris(dwIris);
@@ -462,7 +461,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMGetFlickerless(ref int lpFlickerMode)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetFlickerless(ref lpFlickerMode);
@@ -476,7 +475,7 @@ namespace Calib
 
 		    public static int CAMSetFlickerless(int dwFlickerMode)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetFlickerless(dwFlickerMode);
@@ -495,7 +494,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMGetDigitalFlashMode(ref bool lpDFMode, ref int lpNumber, ref int lpCaptureType, ref int lpReserved)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMGetDigitalFlashMode(ref lpDFMode, ref lpNumber, ref lpCaptureType, ref lpReserved);
@@ -512,7 +511,7 @@ namespace Calib
 		    /// </summary>
 		    public static int CAMSetDigitalFlashMode(bool bDFMode, int nNumber, int nCaptureType, int nReserved)
 		    {
-                int nDllRet = 0;
+                int nDllRet = Def.FUNCTION_UNSUPPORT;
                 try
                 {
                     nDllRet = dllApi.CAMSetDigitalFlashMode(bDFMode, nNumber, nCaptureType, nReserved);
