@@ -1290,6 +1290,8 @@ namespace ActSetCommand
             try
             {
                 RegistryKey rkCeBacklight;
+                // Converted before the key is opened, so a non-numeric value leaves no key open.
+                int iValue = Convert.ToInt32(p);
 
                 // Mobile uses HKCU\ControlPanel\BackLight; CE uses the driver key under HKLM. The
                 // value name is the same in both.
@@ -1302,8 +1304,7 @@ namespace ActSetCommand
                     rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                // A non-numeric value throws inside the try, so the key is never closed.
-                rkCeBacklight.SetValue("BacklightExternalValue", Convert.ToInt32(p), RegistryValueKind.DWord);
+                rkCeBacklight.SetValue("BacklightExternalValue", iValue, RegistryValueKind.DWord);
                 rkCeBacklight.Close();
             }
             catch (Exception ex)
@@ -1319,6 +1320,7 @@ namespace ActSetCommand
             try
             {
                 RegistryKey rkCeBacklight;
+                int iValue = Convert.ToInt32(p);
 
                 if (m_IsMobile)
                 {
@@ -1329,7 +1331,7 @@ namespace ActSetCommand
                     rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                rkCeBacklight.SetValue("BacklightBatteryDimValue", Convert.ToInt32(p), RegistryValueKind.DWord);
+                rkCeBacklight.SetValue("BacklightBatteryDimValue", iValue, RegistryValueKind.DWord);
                 rkCeBacklight.Close();
             }
             catch (Exception ex)
@@ -1345,6 +1347,7 @@ namespace ActSetCommand
             try
             {
                 RegistryKey rkCeBacklight;
+                int iValue = Convert.ToInt32(p);
 
                 if (m_IsMobile)
                 {
@@ -1355,7 +1358,7 @@ namespace ActSetCommand
                     rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                rkCeBacklight.SetValue("BacklightBatteryValue", Convert.ToInt32(p), RegistryValueKind.DWord);
+                rkCeBacklight.SetValue("BacklightBatteryValue", iValue, RegistryValueKind.DWord);
                 rkCeBacklight.Close();
             }
             catch (Exception ex)
