@@ -13,8 +13,8 @@ namespace Data
         public ActiveControlDisplayItemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ACTIVECONTROL_DISABLE, index: 0, value: "0"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ACTIVECONTROL_ENABLE, index: 1, value: "1"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ACTIVECONTROL_DISABLE, 0, "0"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ACTIVECONTROL_ENABLE, 1, "1"));
         }
     }
 }

@@ -13,9 +13,9 @@ namespace Data
         public ActonBrightnessDispayitemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ACTONBRIGHTNESS_OFF, index: 0, value: "0"));
-            // Only two entries, index and value both 0 or 1.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ACTONBRIGHTNESS_ON, index: 1, value: "1"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ACTONBRIGHTNESS_OFF, 0, "0"));
+            // Only two entries, value and registry text both 0 or 1.
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ACTONBRIGHTNESS_ON, 1, "1"));
         }
     }
 }

@@ -13,12 +13,12 @@ namespace Data
         public CpuSpeedDisplayItemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_CPUSPEED_AUTO, index: 0, value: ""));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_CPUSPEED_AUTO, 0, ""));
             // The Auto entry carries an empty value while Low, Middle and High carry "2", "1" and
             // "0", so a higher index gives a lower value string.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_CPUSPEED_LOW, index: 1, value: "2"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_CPUSPEED_MIDDLE, index: 2, value: "1"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_CPUSPEED_HIGH, index: 3, value: "0"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_CPUSPEED_LOW, 1, "2"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_CPUSPEED_MIDDLE, 2, "1"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_CPUSPEED_HIGH, 3, "0"));
         }
     }
 }

@@ -29,11 +29,11 @@ namespace Data
         /// <summary>
         /// Arguments are stored as given, with no null or range check.
         /// </summary>
-        public DisplayItem(string name, int index, string value)
+        public DisplayItem(string strDisplay, int iValue, string strRegValue)
         {
-            m_iValue = index;
-            m_strDisplay = name;
-            m_strRegValue = value;
+            m_iValue = iValue;
+            m_strDisplay = strDisplay;
+            m_strRegValue = strRegValue;
         }
     }
 }

@@ -12,9 +12,9 @@ namespace Data
         /// </summary>
         public ErrReportDisplayItemList()
         {
-            // Index and value are both 0 or 1; SetSystem writes Err_Report as ERR_REPORT.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ERRREPORT_DISABLE, index: 0, value: "0"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_ERRREPORT_ENABLE, index: 1, value: "1"));
+            // Value and registry text are both 0 or 1; SetSystem writes Err_Report as ERR_REPORT.
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ERRREPORT_DISABLE, 0, "0"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_ERRREPORT_ENABLE, 1, "1"));
         }
     }
 }

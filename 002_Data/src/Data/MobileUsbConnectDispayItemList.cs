@@ -13,9 +13,9 @@ namespace Data
         public MobileUsbConnectDispayItemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_MOBILEUSB_ACTIVESYNC, index: 0, value: "13059"));
-            // Indexes are 0 and 2, with no 1, so this list cannot be addressed by position.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_MOBILEUSB_WMDC, index: 2, value: "206"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_MOBILEUSB_ACTIVESYNC, 0, "13059"));
+            // Values are 0 and 2, with no 1, so this list cannot be addressed by position.
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_MOBILEUSB_WMDC, 2, "206"));
         }
     }
 }

@@ -25,17 +25,17 @@ namespace Data
         {
             //set default data.
             //qvga
-            List.Add(item: new DisplayItem(name: "QVGA (縦)", index: 0, value: ""));
-            // Names end in 縦 (portrait) or 90/180/270度回転 (rotated by that many degrees). Values
-            // are empty, so only the index identifies a choice.
-            List.Add(item: new DisplayItem(name: "QVGA (90度回転)", index: 1, value: ""));
-            List.Add(item: new DisplayItem(name: "QVGA (180度回転)", index: 2, value: ""));
-            List.Add(item: new DisplayItem(name: "QVGA (270度回転)", index: 3, value: ""));
+            List.Add(new DisplayItem("QVGA (縦)", 0, ""));
+            // Names end in 縦 (portrait) or 90/180/270度回転 (rotated by that many degrees). Registry
+            // texts are empty, so only the value identifies a choice.
+            List.Add(new DisplayItem("QVGA (90度回転)", 1, ""));
+            List.Add(new DisplayItem("QVGA (180度回転)", 2, ""));
+            List.Add(new DisplayItem("QVGA (270度回転)", 3, ""));
             //vga
-            List.Add(item: new DisplayItem(name: "VGA (縦)", index: 10, value: ""));
-            List.Add(item: new DisplayItem(name: "VGA (90度回転)", index: 11, value: ""));
-            List.Add(item: new DisplayItem(name: "VGA (180度回転)", index: 12, value: ""));
-            List.Add(item: new DisplayItem(name: "VGA (270度回転)", index: 13, value: ""));
+            List.Add(new DisplayItem("VGA (縦)", 10, ""));
+            List.Add(new DisplayItem("VGA (90度回転)", 11, ""));
+            List.Add(new DisplayItem("VGA (180度回転)", 12, ""));
+            List.Add(new DisplayItem("VGA (270度回転)", 13, ""));
         }
 
         /// <summary>

@@ -13,11 +13,11 @@ namespace Data
         public SoundVolumeDisplayItemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_DISABLE, index: 0, value: "65536"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_DISABLE, 0, "65536"));
             // Values here are not contiguous: 65536, 1 and 65538 are stored, so map by index
             // rather than by value order.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_SOFT, index: 1, value: "1"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_LOUD, index: 2, value: "65538"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_SOFT, 1, "1"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_SOUNDVOLUME_LOUD, 2, "65538"));
         }
     }
 }

@@ -13,8 +13,8 @@ namespace Data
         public UsbConnectDispayItemList()
         {
             //set default datas.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_USBCONNECT_ACTIVESYNC, index: 0, value: "13059"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_USBCONNECT_WMDC, index: 2, value: "8195"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_USBCONNECT_ACTIVESYNC, 0, "13059"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_USBCONNECT_WMDC, 2, "8195"));
         }
     }
 }

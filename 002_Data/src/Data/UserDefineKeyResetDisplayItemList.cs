@@ -12,9 +12,9 @@ namespace Data
         /// </summary>
         public UserDefineKeyResetDisplayItemList()
         {
-            // Index and value are both 0 or 1.
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_USERDEFINEKEYRESET_DISABLE, index: 0, value: "0"));
-            List.Add(item: new DisplayItem(name: ActSystem.Properties.Resources.IDS_STR_USERDEFINEKEYRESET_ENABLE, index: 1, value: "1"));
+            // Value and registry text are both 0 or 1.
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_USERDEFINEKEYRESET_DISABLE, 0, "0"));
+            List.Add(new DisplayItem(ActSystem.Properties.Resources.IDS_STR_USERDEFINEKEYRESET_ENABLE, 1, "1"));
         }
     }
 }
