@@ -18,7 +18,7 @@ namespace ActSystemUI
 			if(   rectangle.Width > Screen.PrimaryScreen.Bounds.Height )
 			{
 				//此のプログラムは横方向対応ではない
-				MessageBox.Show(text: "This program does not support Landscape mode. Program will be terminated.", caption: "Error", buttons: MessageBoxButtons.OK);
+				MessageBox.Show("This program does not support Landscape mode. Program will be terminated.", "Error", MessageBoxButtons.OK);
 			}
 			else
 			{
@@ -26,7 +26,7 @@ namespace ActSystemUI
 				try
 				{
 					// Any exception from the form ends the program silently.
-					Application.Run(mainForm: new FormQVGA());
+					Application.Run(new FormQVGA());
 				}
 				catch (Exception)
 				{ }
