@@ -78,7 +78,7 @@ namespace ActSystemUI
             = new Data.SoundVolumeDisplayItemList();
         Data.SoundVolumeDisplayItemList m_TapSoundDisplayItemList
             = new Data.SoundVolumeDisplayItemList();
-        Data.VibratorActiveControlDisplayItemList m_EventVibratorDisplayItemList
+        Data.VibratorActiveControlDisplayItemList m_AlarmVibratorDisplayItemList
             = new Data.VibratorActiveControlDisplayItemList();
         Data.VibratorActiveControlDisplayItemList m_WarningVibratorDisplayItemList
             = new Data.VibratorActiveControlDisplayItemList();
@@ -88,7 +88,7 @@ namespace ActSystemUI
             = new Data.VibratorActiveControlDisplayItemList();
         Data.VibratorActiveControlDisplayItemList m_UserVibratorDisplayItemList
             = new Data.VibratorActiveControlDisplayItemList();
-        Data.BuzzerActiveControlDisplayItemList m_EventBuzzerDisplayItemList
+        Data.BuzzerActiveControlDisplayItemList m_AlarmBuzzerDisplayItemList
            = new Data.BuzzerActiveControlDisplayItemList();
         Data.BuzzerActiveControlDisplayItemList m_WarningBuzzerDisplayItemList
             = new Data.BuzzerActiveControlDisplayItemList();
@@ -261,13 +261,13 @@ namespace ActSystemUI
             cboKey_Sound.DataSource = m_KeySoundDisplayItemList.List;
             cboTap_Sound.DataSource = m_TapSoundDisplayItemList.List;
 
-            cboAlarm_Vibrator.DataSource = m_EventVibratorDisplayItemList.List;
+            cboAlarm_Vibrator.DataSource = m_AlarmVibratorDisplayItemList.List;
             cboWarning_Vibrator.DataSource = m_WarningVibratorDisplayItemList.List;
             cboScan_Vibrator.DataSource = m_ScanVibratorDisplayItemList.List;
             cboRing_Vibrator.DataSource = m_RingVibratorDisplayItemList.List;
             cboUser_Vibrator.DataSource = m_UserVibratorDisplayItemList.List;
 
-            cboAlarm_Buzzer.DataSource = m_EventBuzzerDisplayItemList.List;
+            cboAlarm_Buzzer.DataSource = m_AlarmBuzzerDisplayItemList.List;
             cboWarning_Buzzer.DataSource = m_WarningBuzzerDisplayItemList.List;
             cboScan_Buzzer.DataSource = m_ScanBuzzerDisplayItemList.List;
             cboUser_Buzzer.DataSource = m_UserBuzzerDisplayItemList.List;
@@ -480,7 +480,7 @@ namespace ActSystemUI
             //Vibrator
             //----------------
             cboAlarm_Vibrator.SelectedIndex
-                = m_EventVibratorDisplayItemList.GetDisplayIndex(conRegReader.GetAlarm_Vibrator());
+                = m_AlarmVibratorDisplayItemList.GetDisplayIndex(conRegReader.GetAlarm_Vibrator());
             cboWarning_Vibrator.SelectedIndex
                 = m_WarningVibratorDisplayItemList.GetDisplayIndex(conRegReader.GetWarning_Vibrator());
             cboScan_Vibrator.SelectedIndex
@@ -494,7 +494,7 @@ namespace ActSystemUI
             //Buzzer
             //----------------
             cboAlarm_Buzzer.SelectedIndex
-                = m_EventBuzzerDisplayItemList.GetDisplayIndex(conRegReader.GetAlarm_Buzzer());
+                = m_AlarmBuzzerDisplayItemList.GetDisplayIndex(conRegReader.GetAlarm_Buzzer());
             cboWarning_Buzzer.SelectedIndex
                 = m_WarningBuzzerDisplayItemList.GetDisplayIndex(conRegReader.GetWarning_Buzzer());
             cboScan_Buzzer.SelectedIndex
@@ -706,8 +706,7 @@ namespace ActSystemUI
                 conProcess.Close();
                 conProcess.Dispose();
 
-                string strCompleteMsg = "";
-                strCompleteMsg = ActSystem.Properties.Resources.IDS_STR_COMPLETE_MSG_1;
+                string strCompleteMsg = ActSystem.Properties.Resources.IDS_STR_COMPLETE_MSG_1;
                 strCompleteMsg += "\n";
                 DateTime dateTimeNow = DateTime.Now;
                 // The date and time fields are not zero-padded. For example, minute 7 is shown as
@@ -720,7 +719,7 @@ namespace ActSystemUI
                 Api.SysPlayBuzzer(1, 0, 0);
                 Thread.Sleep(500);
                 DialogResult conDialogResult
-                 = (DialogResult)MessageBox.Show(strCompleteMsg, "Information", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+                 = MessageBox.Show(strCompleteMsg, "Information", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
 
                 Thread.Sleep(500);
 
@@ -734,7 +733,7 @@ namespace ActSystemUI
                 Api.SysPlayBuzzer(1, 0, 0);
                 Thread.Sleep(500);
                 DialogResult conDialogResult
-                        = (DialogResult)MessageBox.Show(ex.Message.ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+                        = MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
                 Thread.Sleep(500);
             }
 
