@@ -23,7 +23,7 @@ namespace Calib
         {
             /// <summary>
             /// 8 = four Int16 fields of 2 bytes each, packed in declaration order by
-            /// FLK_PSPARToByteBuf.
+            /// FLK_RSPRMToByteBuf.
             /// </summary>
             public int lengths { get { return 8; } }		//構造体の長さ
 
@@ -427,7 +427,6 @@ namespace Calib
                 // Sized one more than the script so that a terminating zero byte can follow it. An
                 // empty cString produces a single zero byte.
                 byte[] dwString = new byte[cString.Length + 1];         //アイドルスクリプト
-                int cCode = 0;
 
                 try
                 {
@@ -436,13 +435,12 @@ namespace Calib
                     {
                         // Each char is narrowed to its low 8 bits. Characters above 0xFF lose
                         // their high byte; for example, U+3042 becomes 0x42.
-                        cCode = (int)(cString[i]);
-                        dwString[i] = (byte)cCode;
+                        dwString[i] = (byte)cString[i];
                     }
-                    dwString[cString.Length] = (byte)0;
+                    dwString[cString.Length] = 0;
 
                     //通信パラメータ構造体を通信パラメータバイト配列に転送する
-                    inCall.FLK_PSPARToByteBuf(ref rsprm, rsByteBuf);
+                    inCall.FLK_RSPRMToByteBuf(ref rsprm, rsByteBuf);
 
                     phPort = dllApi.FLKOpen(device,
                              dwString,
@@ -1173,7 +1171,7 @@ namespace Calib
         private class inCall
         {
             //通信パラメータ情報をバイト配列に移す
-            public static void FLK_PSPARToByteBuf(ref FLK_RSPRM Rsprm,
+            public static void FLK_RSPRMToByteBuf(ref FLK_RSPRM Rsprm,
                                                   byte[] ByteBuf)
             {
                 // jcount tracks the write offset. After the four fields it is 8, which equals
@@ -1213,10 +1211,10 @@ namespace Calib
 
                 // The four single-byte fields take offsets 0 to 3, and biosStat is read as a
                 // little-endian Int32 from offsets 4 to 7.
-                errinfo.kind = (byte)ByteBuf[jcount++];
-                errinfo.command = (byte)ByteBuf[jcount++];
-                errinfo.category = (byte)ByteBuf[jcount++];
-                errinfo.detail = (byte)ByteBuf[jcount++];
+                errinfo.kind = ByteBuf[jcount++];
+                errinfo.command = ByteBuf[jcount++];
+                errinfo.category = ByteBuf[jcount++];
+                errinfo.detail = ByteBuf[jcount++];
 
                 errinfo.biosStat = BitConverter.ToInt32(ByteBuf, jcount);
                 jcount += 4;
@@ -1240,8 +1238,8 @@ namespace Calib
                 // keeps the high byte inside bits 8 to 15, so each value fits in a Char.
                 for (int i = 0; i < 256; i++)
                 {
-                    nCode = (int)(ByteBuf[jcount++]);
-                    iTmp = (int)(ByteBuf[jcount++]);
+                    nCode = ByteBuf[jcount++];
+                    iTmp = ByteBuf[jcount++];
                     iTmp <<= 8;
                     iTmp &= 0xff00;
                     nCode |= iTmp;
@@ -1318,23 +1316,23 @@ namespace Calib
                 int jcount = 0;
 
                 //日
-                datetime.day = (byte)ByteBuf[jcount++];
+                datetime.day = ByteBuf[jcount++];
 
                 //月
-                datetime.month = (byte)ByteBuf[jcount++];
+                datetime.month = ByteBuf[jcount++];
 
                 //年
                 datetime.year = BitConverter.ToInt16(ByteBuf, jcount);
                 jcount += 2;
 
                 //秒
-                datetime.sec = (byte)ByteBuf[jcount++];
+                datetime.sec = ByteBuf[jcount++];
 
                 //分
-                datetime.min = (byte)ByteBuf[jcount++];
+                datetime.min = ByteBuf[jcount++];
 
                 //時
-                datetime.hour = (byte)ByteBuf[jcount++];
+                datetime.hour = ByteBuf[jcount++];
             }
 
             //ファイル情報構造体をファイル情報バイト配列に移す
@@ -1415,8 +1413,8 @@ namespace Calib
                 {
                     // This is the same two-byte little-endian decoding as for FLK_STATUS.FileName.
                     // After the loop, jcount is 512.
-                    nCode = (int)(ByteBuf[jcount++]);
-                    iTmp = (int)(ByteBuf[jcount++]);
+                    nCode = ByteBuf[jcount++];
+                    iTmp = ByteBuf[jcount++];
                     iTmp <<= 8;
                     iTmp &= 0xff00;
                     nCode |= iTmp;
@@ -1424,30 +1422,30 @@ namespace Calib
                 }
 
                 //日
-                finfoex.day = (byte)ByteBuf[jcount++];
+                finfoex.day = ByteBuf[jcount++];
 
                 //月
-                finfoex.month = (byte)ByteBuf[jcount++];
+                finfoex.month = ByteBuf[jcount++];
 
                 //年
                 finfoex.year = BitConverter.ToInt16(ByteBuf, jcount);
                 jcount += 2;
 
                 //秒
-                finfoex.sec = (byte)ByteBuf[jcount++];
+                finfoex.sec = ByteBuf[jcount++];
 
                 //分
-                finfoex.min = (byte)ByteBuf[jcount++];
+                finfoex.min = ByteBuf[jcount++];
 
                 //時
-                finfoex.hour = (byte)ByteBuf[jcount++];
+                finfoex.hour = ByteBuf[jcount++];
 
                 //ファイルサイズ
                 finfoex.size = BitConverter.ToInt32(ByteBuf, jcount);
                 jcount += 4;
 
                 //ファイルアトリビュート
-                finfoex.atr = (byte)ByteBuf[jcount++];
+                finfoex.atr = ByteBuf[jcount++];
             }
 
             //ディスク情報構造体のディスク情報バイト配列
@@ -1465,7 +1463,7 @@ namespace Calib
                 jcount += 4;
 
                 //ステイタス
-                dinfo.status = (byte)ByteBuf[jcount++];
+                dinfo.status = ByteBuf[jcount++];
             }
 
             //システム情報構造体のシステム情報バイト配列
@@ -1479,16 +1477,16 @@ namespace Calib
                 jcount += 2;
 
                 //FTPバージョン
-                sysinfo.ftpver = (byte)ByteBuf[jcount++];
+                sysinfo.ftpver = ByteBuf[jcount++];
 
                 //システムコード
                 for (int i = 0; i < sysinfo.code.Length; i++)
                 {
-                    sysinfo.code[i] = (byte)ByteBuf[jcount++];
+                    sysinfo.code[i] = ByteBuf[jcount++];
                 }
 
                 //機種コード
-                sysinfo.model = (byte)ByteBuf[jcount++];
+                sysinfo.model = ByteBuf[jcount++];
 
             }
         }
@@ -1775,20 +1773,20 @@ namespace Calib
             /// <returns>TRUE：成功、FALSE：失敗</returns>
             public static bool PowerOnOff(Int16 Mode)
             {
-                // The local is named True but starts false. Any exception, including a missing DLL
-                // entry point, leaves it false with no message shown.
-                bool True = false;
+                // Starts false. Any exception, including a missing DLL entry point, leaves it false
+                // with no message shown.
+                bool bRet = false;
 
                 try
                 {
                     // An exception from the native call is swallowed, and the caller sees false
                     // exactly as for a reported failure.
-                    True = MnmdllApi.PowerOnOffEx(Mode);
+                    bRet = MnmdllApi.PowerOnOffEx(Mode);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1798,15 +1796,15 @@ namespace Calib
             public static bool Connect()
             {
                 // Starts false, and a swallowed exception keeps it false.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.ConnectEx();
+                    bRet = MnmdllApi.ConnectEx();
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1816,15 +1814,15 @@ namespace Calib
             public static bool Close()
             {
                 // Starts false, and a swallowed exception keeps it false.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.CloseEx();
+                    bRet = MnmdllApi.CloseEx();
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1834,15 +1832,15 @@ namespace Calib
             public static bool Drecv()
             {
                 // Starts false, and a swallowed exception keeps it false.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.DrecvEx();
+                    bRet = MnmdllApi.DrecvEx();
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1857,15 +1855,15 @@ namespace Calib
             {
                 // SData is marshalled as an ANSI string. SDatalen is passed as given and is not
                 // checked against SData.Length here.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.DsendEx(CParam, SData, SDatalen, Eot);
+                    bRet = MnmdllApi.DsendEx(CParam, SData, SDatalen, Eot);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1880,15 +1878,15 @@ namespace Calib
             {
                 // This byte-array variant passes SData without string conversion, so zero bytes
                 // inside the data are kept.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.DsendBEx(CParam, SData, SDatalen, Eot);
+                    bRet = MnmdllApi.DsendBEx(CParam, SData, SDatalen, Eot);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1900,15 +1898,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool Frecv(string DstPath, string SrcPath, Int16 RecvMode)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.FrecvEx(DstPath, SrcPath, RecvMode);
+                    bRet = MnmdllApi.FrecvEx(DstPath, SrcPath, RecvMode);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1918,15 +1916,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool Fsend(string Path)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.FsendEx(Path);
+                    bRet = MnmdllApi.FsendEx(Path);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1938,15 +1936,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool Frecv2(string DstPath, string SrcPath, Int16 RecvMode)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.Frecv2Ex(DstPath, SrcPath, RecvMode);
+                    bRet = MnmdllApi.Frecv2Ex(DstPath, SrcPath, RecvMode);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1955,15 +1953,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool IdleFsend2()
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.IdleFsend2Ex();
+                    bRet = MnmdllApi.IdleFsend2Ex();
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1975,15 +1973,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool Fsend2(string Path, string PCPath, Int16 SendMode)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.Fsend2Ex(Path, PCPath, SendMode);
+                    bRet = MnmdllApi.Fsend2Ex(Path, PCPath, SendMode);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -1992,15 +1990,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool IdleFrecv2()
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.IdleFrecv2Ex();
+                    bRet = MnmdllApi.IdleFrecv2Ex();
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2011,15 +2009,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool DBLookUp(Int16 SrchNo, string SrchKey)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.DBLookUpEx(SrchNo, SrchKey);
+                    bRet = MnmdllApi.DBLookUpEx(SrchNo, SrchKey);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2033,15 +2031,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool DBUpdate(Int16 Fnc, Int16 FncNo, string KeyStr, Int16 DataSize, string Data)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.DBUpdateEx(Fnc, FncNo, KeyStr, DataSize, Data);
+                    bRet = MnmdllApi.DBUpdateEx(Fnc, FncNo, KeyStr, DataSize, Data);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2051,15 +2049,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool VMP(string VerFile)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.VMPEx(VerFile);
+                    bRet = MnmdllApi.VMPEx(VerFile);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2069,15 +2067,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool FStatus(ref Int16 Status)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.FStatusEx(ref Status);
+                    bRet = MnmdllApi.FStatusEx(ref Status);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2090,15 +2088,15 @@ namespace Calib
             ///<returns>TRUE：成功、FALSE：失敗</returns>
             public static bool SelectDevice(string device, Int16 speed, Int16 parity, Int16 stop_bit)
             {
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.SelectDeviceEx(device, speed, parity, stop_bit);
+                    bRet = MnmdllApi.SelectDeviceEx(device, speed, parity, stop_bit);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2979,15 +2977,15 @@ namespace Calib
             public static bool GetCMPTime(Int16 bSet)
             {
                 // Starts false, and a swallowed exception keeps it false.
-                bool True = false;
+                bool bRet = false;
                 try
                 {
-                    True = MnmdllApi.GetCMPTimeEx(bSet);
+                    bRet = MnmdllApi.GetCMPTimeEx(bSet);
                 }
                 catch (Exception)
                 {
                 }
-                return True;
+                return bRet;
             }
 
             ///<summary>
@@ -2997,16 +2995,16 @@ namespace Calib
             public static void GetMNMLastError(MNM_ERRCODE ErrorCode)
             {
                 // 69 bytes, one more than the 68 that ByteBufToMNM_ERRCODE reads.
-                byte[] ettinfo = new byte[ErrorCode.length + 1];                                    //エラーﾊﾞｲﾄ配列
+                byte[] errorinfo = new byte[ErrorCode.length + 1];                                    //エラーﾊﾞｲﾄ配列
 
                 try
                 {
-                    MnmdllApi.GetMNMLastErrorEx(ettinfo);
+                    MnmdllApi.GetMNMLastErrorEx(errorinfo);
                     // Waits 300 ms before decoding, as the FLK status readers do. Any exception is
                     // swallowed, and ErrorCode then keeps its earlier contents.
                     System.Threading.Thread.Sleep(0x12C);
 
-                    MnminCall.ByteBufToMNM_ERRCODE(ettinfo, ref ErrorCode);
+                    MnminCall.ByteBufToMNM_ERRCODE(errorinfo, ref ErrorCode);
 
                 }
                 catch (Exception)
@@ -3089,8 +3087,8 @@ namespace Calib
                 //関数名
                 for (int i = 0; i < 32; i++)
                 {
-                    nCode = (int)(ByteBuf[jcount++]);
-                    iTmp = (int)(ByteBuf[jcount++]);
+                    nCode = ByteBuf[jcount++];
+                    iTmp = ByteBuf[jcount++];
                     iTmp <<= 8;
                     iTmp &= 0xff00;
                     nCode |= iTmp;
