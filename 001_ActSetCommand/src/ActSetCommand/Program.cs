@@ -36,13 +36,13 @@ namespace ActSetCommand
         static void Main(string[] args)
         {
             //実行開始
-            bool m_IsMobile = false;
+            bool isMobile = false;
 
             // The platform is read once, and every setter then chooses its key or value names from
             // this flag.
             if (ActSystemUI.Common.GetPlatform() == ActSystemUI.Platform.PocketPC)
             {
-                m_IsMobile = true;
+                isMobile = true;
             }
 
             // 引数にコンフィグファイル名
@@ -60,22 +60,22 @@ namespace ActSetCommand
             IniFileOP ini = new IniFileOP(iniFilePath);
 
             /* ログインID */
-            string strRead = "";
+            string strRead;
             // An empty or missing USERNAME leaves the owner name unchanged instead of clearing it.
             strRead = ini.IniReadValue("SYSTEM", "USERNAME", "");
             if (strRead != "")
             {
-                SetUserName(strRead, m_IsMobile);
+                SetUserName(strRead, isMobile);
             }
 
             /* Error Report */
             if (ini.IniReadValue("SYSTEM", "ERR_REPORT", "") == "1")
             {
-                SetErrorReport(true, m_IsMobile);
+                SetErrorReport(true, isMobile);
             }
             else
             {
-                SetErrorReport(false, m_IsMobile);
+                SetErrorReport(false, isMobile);
             }
 
             /* CPU速度低下機能 */
@@ -84,137 +84,137 @@ namespace ActSetCommand
                 // "0" turns automatic speed stepping on and does not write SpeedMode. Any other
                 // value turns stepping off and sets a fixed mode. An unknown value writes nothing.
                 case "0":      //利用しない・・・0
-                    SetCpu_SpeedSwitch(true, m_IsMobile);
+                    SetCpu_SpeedSwitch(true, isMobile);
                     break;
                 case "1":      //[MAX]
-                    SetCpu_SpeedSwitch(false, m_IsMobile);
-                    SetCpu_Speed(2, m_IsMobile);
+                    SetCpu_SpeedSwitch(false, isMobile);
+                    SetCpu_Speed(2, isMobile);
                     break;
                 case "2":       //[MID]
-                    SetCpu_SpeedSwitch(false, m_IsMobile);
-                    SetCpu_Speed(1, m_IsMobile);
+                    SetCpu_SpeedSwitch(false, isMobile);
+                    SetCpu_Speed(1, isMobile);
                     break;
                 case "3":       //[LOW]
-                    SetCpu_SpeedSwitch(false, m_IsMobile);
-                    SetCpu_Speed(0, m_IsMobile);
+                    SetCpu_SpeedSwitch(false, isMobile);
+                    SetCpu_Speed(0, isMobile);
                     break;
             }
 
             /* バックライト明度<バッテリー>*/
-            SetBat_Brightness(ini.IniReadValue("POWERSAVE", "BAT_BRIGHTNESS", "4"), m_IsMobile);
+            SetBat_Brightness(ini.IniReadValue("POWERSAVE", "BAT_BRIGHTNESS", "4"), isMobile);
 
             /* バックライト明度<コンセント>*/
-            SetAC_Brightness(ini.IniReadValue("POWERSAVE", "AC_BRIGHTNESS", "6"), m_IsMobile);
+            SetAC_Brightness(ini.IniReadValue("POWERSAVE", "AC_BRIGHTNESS", "6"), isMobile);
 
             /* アイドルタイムアウト時間(バックライト)<バッテリー>*/
-            SetBat_UserIdleTime(ini.IniReadValue("POWERSAVE", "BAT_USERIDLETIME", "60"), m_IsMobile);
+            SetBat_UserIdleTime(ini.IniReadValue("POWERSAVE", "BAT_USERIDLETIME", "60"), isMobile);
 
             /* アイドルタイムアウト時間(起動禁止)<バッテリー>*/
-            SetBat_SystemIdleTime(ini.IniReadValue("POWERSAVE", "BAT_SYSTEMIDLETIME", "60"), m_IsMobile);
+            SetBat_SystemIdleTime(ini.IniReadValue("POWERSAVE", "BAT_SYSTEMIDLETIME", "60"), isMobile);
 
             /* 自動オフ時間<バッテリー>*/
-            SetBat_SuspendTime(ini.IniReadValue("POWERSAVE", "BAT_SUSPENDTIME", "60"), m_IsMobile);
+            SetBat_SuspendTime(ini.IniReadValue("POWERSAVE", "BAT_SUSPENDTIME", "60"), isMobile);
 
 
             /* アイドルタイムアウト時間(バックライト)<コンセント>*/
-            SetAC_UserIdleTime(ini.IniReadValue("POWERSAVE", "AC_USERIDLETIME", "60"), m_IsMobile);
+            SetAC_UserIdleTime(ini.IniReadValue("POWERSAVE", "AC_USERIDLETIME", "60"), isMobile);
 
             /* アイドルタイムアウト時間(起動禁止)<コンセント>*/
-            SetAC_SystemIdleTime(ini.IniReadValue("POWERSAVE", "AC_SYSTEMIDLETIME", "60"), m_IsMobile);
+            SetAC_SystemIdleTime(ini.IniReadValue("POWERSAVE", "AC_SYSTEMIDLETIME", "60"), isMobile);
 
             /* 自動オフ時間<コンセント>*/
-            SetAC_SuspendTime(ini.IniReadValue("POWERSAVE", "AC_SUSPENDTIME", "60"), m_IsMobile);
+            SetAC_SuspendTime(ini.IniReadValue("POWERSAVE", "AC_SUSPENDTIME", "60"), isMobile);
 
 
             /* バックライト明度(明度落し)<バッテリー>*/
-            SetBat_LowBrightness(ini.IniReadValue("POWERSAVE", "BAT_LOWBRIGHTNESS", "4"), m_IsMobile);
+            SetBat_LowBrightness(ini.IniReadValue("POWERSAVE", "BAT_LOWBRIGHTNESS", "4"), isMobile);
 
             /* バックライト点灯時間<バッテリー>*/
-            SetBat_LowBrightnessTime(ini.IniReadValue("POWERSAVE", "BAT_LOWBRIGHTNESSTIME", "30"), m_IsMobile);
+            SetBat_LowBrightnessTime(ini.IniReadValue("POWERSAVE", "BAT_LOWBRIGHTNESSTIME", "30"), isMobile);
 
             /* バックライトオフ時間<バッテリー>*/
-            SetBat_OffBrightnessTime(ini.IniReadValue("POWERSAVE", "BAT_OFFBRIGHTNESSTIME", "120"), m_IsMobile);
+            SetBat_OffBrightnessTime(ini.IniReadValue("POWERSAVE", "BAT_OFFBRIGHTNESSTIME", "120"), isMobile);
 
             /* バックライトオフ時間<コンセント>*/
-            SetAC_OffBrightnessTime(ini.IniReadValue("POWERSAVE", "AC_OFFBRIGHTNESSTIME", "300"), m_IsMobile);
+            SetAC_OffBrightnessTime(ini.IniReadValue("POWERSAVE", "AC_OFFBRIGHTNESSTIME", "300"), isMobile);
 
 
             /* バックライトアクション明度<バッテリー>*/
-            SetBat_ActonBrightness(ini.IniReadValue("POWERSAVE", "BAT_ACTIONBRIGHTNESS", "0"), m_IsMobile);
+            SetBat_ActonBrightness(ini.IniReadValue("POWERSAVE", "BAT_ACTIONBRIGHTNESS", "0"), isMobile);
 
             /* バックライトアクション明度<コンセント>*/
-            SetAC_ActonBrightness(ini.IniReadValue("POWERSAVE", "AC_ACTIONBRIGHTNESS", "0"), m_IsMobile);
+            SetAC_ActonBrightness(ini.IniReadValue("POWERSAVE", "AC_ACTIONBRIGHTNESS", "0"), isMobile);
 
 
             /* マスターボリューム */
-            SetVolume(ini.IniReadValue("SOUND", "VOLUME", "3"), m_IsMobile);
+            SetVolume(ini.IniReadValue("SOUND", "VOLUME", "3"), isMobile);
             /* 着信リング音量 */
-            SetTalkVolume(ini.IniReadValue("SOUND", "TALK_VOLUME", "3"), m_IsMobile);
+            SetTalkVolume(ini.IniReadValue("SOUND", "TALK_VOLUME", "3"), isMobile);
 
             /* イベント音 */
-            SetEvent_Sound(ini.IniReadValue("SOUND", "EVENT_SOUND", "1"), m_IsMobile);
+            SetEvent_Sound(ini.IniReadValue("SOUND", "EVENT_SOUND", "1"), isMobile);
 
             /* アプリケーション音 */
-            SetApp_Sound(ini.IniReadValue("SOUND", "APP_SOUND", "1"), m_IsMobile);
+            SetApp_Sound(ini.IniReadValue("SOUND", "APP_SOUND", "1"), isMobile);
 
             /* アラーム音 */
-            SetAlarm_Sound(ini.IniReadValue("SOUND", "ALARM_SOUND", "1"), m_IsMobile);
+            SetAlarm_Sound(ini.IniReadValue("SOUND", "ALARM_SOUND", "1"), isMobile);
 
             /* キータッチ音 */
-            SetKey_Sound(ini.IniReadValue("SOUND", "KEY_SOUND", "0"), m_IsMobile);
+            SetKey_Sound(ini.IniReadValue("SOUND", "KEY_SOUND", "0"), isMobile);
 
             /* 画面タッチ音 */
-            SetTap_Sound(ini.IniReadValue("SOUND", "TAP_SOUND", "0"), m_IsMobile);
+            SetTap_Sound(ini.IniReadValue("SOUND", "TAP_SOUND", "0"), isMobile);
 
             /* 振動：アラーム*/
-            SetAlarm_Vibrator(ini.IniReadValue("VIBRATOR", "ALARM_VIBRATOR", "1"), m_IsMobile);
+            SetAlarm_Vibrator(ini.IniReadValue("VIBRATOR", "ALARM_VIBRATOR", "1"), isMobile);
 
             /* 振動：通知 */
-            SetWarning_Vibrator(ini.IniReadValue("VIBRATOR", "WARNING_VIBRATOR", "1"), m_IsMobile);
+            SetWarning_Vibrator(ini.IniReadValue("VIBRATOR", "WARNING_VIBRATOR", "1"), isMobile);
 
             /* 振動：スキャン完了 */
-            SetScan_Vibrator(ini.IniReadValue("VIBRATOR", "SCAN_VIBRATOR", "1"), m_IsMobile);
+            SetScan_Vibrator(ini.IniReadValue("VIBRATOR", "SCAN_VIBRATOR", "1"), isMobile);
 
             /* 振動：着信 */
-            SetRing_Vibrator(ini.IniReadValue("VIBRATOR", "RING_VIBRATOR", "1"), m_IsMobile);
+            SetRing_Vibrator(ini.IniReadValue("VIBRATOR", "RING_VIBRATOR", "1"), isMobile);
 
             /* 振動：ユーザー定義 */
-            SetUser_Vibrator(ini.IniReadValue("VIBRATOR", "USER_VIBRATOR", "1"), m_IsMobile);
+            SetUser_Vibrator(ini.IniReadValue("VIBRATOR", "USER_VIBRATOR", "1"), isMobile);
 
             /* ブザー音量しきい値：アラーム*/
-            SetAlarm_Buzzer(ini.IniReadValue("BUZZER", "ALARM_BUZZER", "1"), m_IsMobile);
+            SetAlarm_Buzzer(ini.IniReadValue("BUZZER", "ALARM_BUZZER", "1"), isMobile);
 
             /* ブザー音量しきい値：通知 */
-            SetWarning_Buzzer(ini.IniReadValue("BUZZER", "WARNING_BUZZER", "1"), m_IsMobile);
+            SetWarning_Buzzer(ini.IniReadValue("BUZZER", "WARNING_BUZZER", "1"), isMobile);
 
             /* ブザー音量しきい値：スキャン完了 */
-            SetScan_Buzzer(ini.IniReadValue("BUZZER", "SCAN_BUZZER", "1"), m_IsMobile);
+            SetScan_Buzzer(ini.IniReadValue("BUZZER", "SCAN_BUZZER", "1"), isMobile);
 
             /* ブザー音量しきい値：ユーザー定義 */
-            SetUser_Buzzer(ini.IniReadValue("BUZZER", "USER_BUZZER", "1"), m_IsMobile);
+            SetUser_Buzzer(ini.IniReadValue("BUZZER", "USER_BUZZER", "1"), isMobile);
 
             /* ユーザー定義キー */
-            SetUserDefineKey_Enable(ini.IniReadValue("KEYBOARD", "USERKEY_ENABLE", "1"), m_IsMobile);
+            SetUserDefineKey_Enable(ini.IniReadValue("KEYBOARD", "USERKEY_ENABLE", "1"), isMobile);
 
             /* ユーザー定義キー(起動時リセット) */
-            SetUserDefineKey_Reset(ini.IniReadValue("KEYBOARD", "USERKEY_RESET", "0"), m_IsMobile);
+            SetUserDefineKey_Reset(ini.IniReadValue("KEYBOARD", "USERKEY_RESET", "0"), isMobile);
 
             /* キー放し検出 */
-            SetMekuriKey_Enable(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOENABLE", "0"), m_IsMobile);
+            SetMekuriKey_Enable(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOENABLE", "0"), isMobile);
 
             /* キー放し検出時間 */
-            SetMekuriKey_Auto(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOTIME", "3"), m_IsMobile);
+            SetMekuriKey_Auto(ini.IniReadValue("KEYBOARD", "MEKURIKEY_AUTOTIME", "3"), isMobile);
 
             /* USB通信設定 */
-            SetUSBConnect(ini.IniReadValue("CONNECT", "USB_CONNECT", "0"), m_IsMobile);
+            SetUSBConnect(ini.IniReadValue("CONNECT", "USB_CONNECT", "0"), isMobile);
 
             /* ホストモード時USB転送レート */
-            SetUSBHiop(ini.IniReadValue("CONNECT", "USB_HIOP", "0"), m_IsMobile);
+            SetUSBHiop(ini.IniReadValue("CONNECT", "USB_HIOP", "0"), isMobile);
         }
         #endregion
 
         #region [■LAN接続待ち時間設定]
-        private static void SetWaitLAN(string p, bool m_IsMobile)
+        private static void SetWaitLAN(string p, bool isMobile)
         {
         }
         #endregion
@@ -225,7 +225,7 @@ namespace ActSetCommand
         /// Only "0" and "2" write idProduct. Any other value, such as "1", opens the key and leaves
         /// the existing idProduct unchanged.
         /// </summary>
-        private static void SetUSBConnect(string p, bool m_IsMobile)
+        private static void SetUSBConnect(string p, bool isMobile)
         {
             try
             {
@@ -241,7 +241,7 @@ namespace ActSetCommand
                     case "2":
                         // The "2" product ID differs by platform; the Mobile value and the CE
                         // value are not interchangeable.
-                        if (m_IsMobile)
+                        if (isMobile)
                         {
                             //USBデータ通信有効・・・　<PNP通信>
                             rk.SetValue("idProduct", 0x00CE, RegistryValueKind.DWord);
@@ -261,7 +261,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ホストモード時USB転送レート]
-        private static void SetUSBHiop(string p, bool m_IsMobile)
+        private static void SetUSBHiop(string p, bool isMobile)
         {
         }
         #endregion
@@ -269,13 +269,13 @@ namespace ActSetCommand
 
         #region [■設定：動作音関連]
         #region [■2009/04 設定：解像度設定]
-        private static void SetResolution(string p, bool m_IsMobile)
+        private static void SetResolution(string p, bool isMobile)
         {
         }
         #endregion
 
         #region [■メキリ放し検出間隔]
-        private static void SetMekuriKey_Auto(string p, bool m_IsMobile)
+        private static void SetMekuriKey_Auto(string p, bool isMobile)
         {
             try
             {
@@ -323,7 +323,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■メキリ放し検出]
-        private static void SetMekuriKey_Enable(string p, bool m_IsMobile)
+        private static void SetMekuriKey_Enable(string p, bool isMobile)
         {
             try
             {
@@ -346,7 +346,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ユーザー定義キー：リセット]
-        private static void SetUserDefineKey_Reset(string p, bool m_IsMobile)
+        private static void SetUserDefineKey_Reset(string p, bool isMobile)
         {
             try
             {
@@ -370,7 +370,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ユーザー定義キー：有効化]
-        private static void SetUserDefineKey_Enable(string p, bool m_IsMobile)
+        private static void SetUserDefineKey_Enable(string p, bool isMobile)
         {
             try
             {
@@ -394,28 +394,28 @@ namespace ActSetCommand
         #endregion
 
         #region [■ＩＭＥ表示]
-        private static void SetIme_Disp(string p, bool m_IsMobile)
+        private static void SetIme_Disp(string p, bool isMobile)
         {
             // Does nothing on Mobile. Main never calls this method.
-            if (m_IsMobile) return;
+            if (isMobile) return;
             //================================================
             //ＩＭＥ表示する
             //ＩＭＥ表示しない
             //================================================
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Software\CASIO\ImePatch");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Software\CASIO\ImePatch");
                 if (p == "0")
                 {
                     //ＩＭＥ表示しない
-                    rkPowerSaveEnergySave.SetValue("DispStatusBar", 0, RegistryValueKind.DWord);
+                    rk.SetValue("DispStatusBar", 0, RegistryValueKind.DWord);
                 }
                 else
                 {
                     //ＩＭＥ表示する
-                    rkPowerSaveEnergySave.SetValue("DispStatusBar", 1, RegistryValueKind.DWord);
+                    rk.SetValue("DispStatusBar", 1, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -423,7 +423,7 @@ namespace ActSetCommand
         }
         #endregion
         #region [■ブザー音量しきい値：ユーザー定義]
-        private static void SetUser_Buzzer(string p, bool m_IsMobile)
+        private static void SetUser_Buzzer(string p, bool isMobile)
         {
             //値が大きいほど音は大きくなります
             //※1　無し
@@ -432,7 +432,7 @@ namespace ActSetCommand
             //※4　大　＜標準＞
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\UserDef");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\UserDef");
 
                 // A value of "0" only sets Mute and leaves the stored Volume unchanged, so
                 // choosing a level again brings that old volume back. Inputs other than "0" to "3"
@@ -442,25 +442,25 @@ namespace ActSetCommand
                 {
                     case "0":
                         //無し
-                        rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                         break;
                     case "1":
                         //小
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 1, RegistryValueKind.DWord);
                         break;
                     case "2":
                         //中
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 2, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 2, RegistryValueKind.DWord);
                         break;
                     case "3":
                         //大
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 3, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 3, RegistryValueKind.DWord);
                         break;
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -469,7 +469,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ブザー音量しきい値：スキャン完了]
-        private static void SetScan_Buzzer(string p, bool m_IsMobile)
+        private static void SetScan_Buzzer(string p, bool isMobile)
         {
             //値が大きいほど音は大きくなります
             //※1　無し
@@ -478,7 +478,7 @@ namespace ActSetCommand
             //※4　大　＜標準＞
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\ScanEnd");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\ScanEnd");
 
                 // This follows the same rules as SetUser_Buzzer: "0" only mutes, "1" to "3" unmute
                 // and set the volume, and any other input writes nothing.
@@ -486,25 +486,25 @@ namespace ActSetCommand
                 {
                     case "0":
                         //無し
-                        rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                         break;
                     case "1":
                         //小
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 1, RegistryValueKind.DWord);
                         break;
                     case "2":
                         //中
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 2, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 2, RegistryValueKind.DWord);
                         break;
                     case "3":
                         //大
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 3, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 3, RegistryValueKind.DWord);
                         break;
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -513,7 +513,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ブザー音量しきい値：通知]
-        private static void SetWarning_Buzzer(string p, bool m_IsMobile)
+        private static void SetWarning_Buzzer(string p, bool isMobile)
         {
             //値が大きいほど音は大きくなります
             //※1　無し
@@ -522,32 +522,32 @@ namespace ActSetCommand
             //※4　大　＜標準＞
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\Warning");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\Warning");
 
                 // This follows the same rules as SetUser_Buzzer, applied to the Warning key.
                 switch (p)
                 {
                     case "0":
                         //無し
-                        rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                         break;
                     case "1":
                         //小
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 1, RegistryValueKind.DWord);
                         break;
                     case "2":
                         //中
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 2, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 2, RegistryValueKind.DWord);
                         break;
                     case "3":
                         //大
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 3, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 3, RegistryValueKind.DWord);
                         break;
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -556,7 +556,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■ブザー音量しきい値：アラーム]
-        private static void SetAlarm_Buzzer(string p, bool m_IsMobile)
+        private static void SetAlarm_Buzzer(string p, bool isMobile)
         {
             //値が大きいほど音は大きくなります
             //※1　無し
@@ -565,32 +565,32 @@ namespace ActSetCommand
             //※4　大　＜標準＞
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\Alarm");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Buzzer\Alarm");
 
                 // This follows the same rules as SetUser_Buzzer, applied to the Alarm key.
                 switch (p)
                 {
                     case "0":
                         //無し
-                        rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                         break;
                     case "1":
                         //小
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 1, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 1, RegistryValueKind.DWord);
                         break;
                     case "2":
                         //中
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 2, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 2, RegistryValueKind.DWord);
                         break;
                     case "3":
                         //大
-                        rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
-                        rkPowerSaveEnergySave.SetValue("Volume", 3, RegistryValueKind.DWord);
+                        rk.SetValue("Mute", 0, RegistryValueKind.DWord);
+                        rk.SetValue("Volume", 3, RegistryValueKind.DWord);
                         break;
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -598,24 +598,24 @@ namespace ActSetCommand
         }
         #endregion
         #region [■振動：ユーザー定義]
-        private static void SetUser_Vibrator(string p, bool m_IsMobile)
+        private static void SetUser_Vibrator(string p, bool isMobile)
         {
             //0=無効
             //1=有効
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\UserDef");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\UserDef");
 
                 //無効
                 if (p == "0")
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -624,24 +624,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■振動：着信]
-        private static void SetRing_Vibrator(string p, bool m_IsMobile)
+        private static void SetRing_Vibrator(string p, bool isMobile)
         {
             //0=無効
             //1=有効
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\WireRead");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\WireRead");
 
                 //無効
                 if (p == "0")
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -650,24 +650,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■振動：スキャン完了]
-        private static void SetScan_Vibrator(string p, bool m_IsMobile)
+        private static void SetScan_Vibrator(string p, bool isMobile)
         {
             //0=無効
             //1=有効
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\ScanEnd");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\ScanEnd");
 
                 //無効
                 if (p == "0")
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -676,24 +676,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■振動：通知]
-        private static void SetWarning_Vibrator(string p, bool m_IsMobile)
+        private static void SetWarning_Vibrator(string p, bool isMobile)
         {
             //0=無効
             //1=有効
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\Warning");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\Warning");
 
                 //無効
                 if (p == "0")
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -702,24 +702,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■振動：アラーム]
-        private static void SetAlarm_Vibrator(string p, bool m_IsMobile)
+        private static void SetAlarm_Vibrator(string p, bool isMobile)
         {
             //0=無効
             //1=有効
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\Alarm");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"Drivers\BuiltIn\Vibrator\Alarm");
 
                 //無効
                 if (p == "0")
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 1, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("Mute", 0, RegistryValueKind.DWord);
+                    rk.SetValue("Mute", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch
             {
@@ -728,11 +728,11 @@ namespace ActSetCommand
         #endregion
 
         #region [■画面タッチ音]
-        private static void SetTap_Sound(string p, bool m_IsMobile)
+        private static void SetTap_Sound(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
                 uint Screen = 0x00000000;
 
                 switch (p)
@@ -754,8 +754,8 @@ namespace ActSetCommand
                 }
                 // Passing a uint with the DWord kind keeps the bit pattern, so 0x00010002 is
                 // stored as 65538.
-                rkPowerSaveEnergySave.SetValue("Screen", Screen, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("Screen", Screen, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch
             {
@@ -764,11 +764,11 @@ namespace ActSetCommand
         #endregion
 
         #region [■キータッチ音]
-        private static void SetKey_Sound(string p, bool m_IsMobile)
+        private static void SetKey_Sound(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
                 uint Key = 0x00000000;
 
                 switch (p)
@@ -787,8 +787,8 @@ namespace ActSetCommand
                     default:
                         break;
                 }
-                rkPowerSaveEnergySave.SetValue("Key", Key, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("Key", Key, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch
             {
@@ -797,25 +797,25 @@ namespace ActSetCommand
         #endregion
 
         #region [■アラーム音]
-        private static void SetAlarm_Sound(string p, bool m_IsMobile)
+        private static void SetAlarm_Sound(string p, bool isMobile)
         {
 
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
 
                 // Reads the existing Mute mask so that only bit 0x0001 changes and the bits set by
                 // the other sound settings are kept. If the value is missing, the unboxing cast
                 // throws and nothing is written. Here "0" clears the bit and any other value sets
                 // it, so the default of "1" sets it.
-                int Mute = (int)rkPowerSaveEnergySave.GetValue("Mute");
+                int Mute = (int)rk.GetValue("Mute");
                 if (p == "0")
                     Mute &= ~0x0001;
                 else
                     Mute |= 0x0001;
 
-                rkPowerSaveEnergySave.SetValue("Mute", Mute, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("Mute", Mute, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch
             {
@@ -824,23 +824,23 @@ namespace ActSetCommand
         #endregion
 
         #region [■アプリケーション音]
-        private static void SetApp_Sound(string p, bool m_IsMobile)
+        private static void SetApp_Sound(string p, bool isMobile)
         {
 
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
 
                 // The same read-modify-write on the shared Mute mask, touching only bit 0x0002. A
                 // missing Mute value throws on the cast and leaves it unchanged.
-                int Mute = (int)rkPowerSaveEnergySave.GetValue("Mute");
+                int Mute = (int)rk.GetValue("Mute");
                 if (p == "0")
                     Mute &= ~0x0002;
                 else
                     Mute |= 0x0002;
 
-                rkPowerSaveEnergySave.SetValue("Mute", Mute, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("Mute", Mute, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch
             {
@@ -849,24 +849,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■イベント音]
-        private static void SetEvent_Sound(string p, bool m_IsMobile)
+        private static void SetEvent_Sound(string p, bool isMobile)
         {
 
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Volume");
 
                 // The same read-modify-write on the shared Mute mask, touching only bit 0x0004.
                 // Because Main calls the event, app and alarm setters one after another, each one
                 // reads the mask the previous one wrote.
-                int Mute = (int)rkPowerSaveEnergySave.GetValue("Mute");
+                int Mute = (int)rk.GetValue("Mute");
                 if (p == "0")
                     Mute &= ~0x0004;
                 else
                     Mute |= 0x0004;
 
-                rkPowerSaveEnergySave.SetValue("Mute", Mute, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("Mute", Mute, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch
             {
@@ -875,7 +875,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■Talk音量]
-        private static void SetTalkVolume(string p, bool m_IsMobile)
+        private static void SetTalkVolume(string p, bool isMobile)
         {
             //===============================================================================
             // Level	レジストリREGバイナリ		HEX	10進数		説明
@@ -931,7 +931,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■Voll音量]
-        private static void SetVolume(string p, bool m_IsMobile)
+        private static void SetVolume(string p, bool isMobile)
         {
             //===============================================================================
             // Level	レジストリREGバイナリ		HEX	10進数		説明
@@ -985,45 +985,45 @@ namespace ActSetCommand
 
         #region [■設定：キーボード関連]
         #region [■設定：消灯設定(バックライトアクション明度)<コンセント>]
-        private static void SetAC_ActonBrightness(string p, bool m_IsMobile)
+        private static void SetAC_ActonBrightness(string p, bool isMobile)
         {
         }
         #endregion
 
         #region [■設定：消灯設定(バックライトアクション明度)<バッテリー>]
-        private static void SetBat_ActonBrightness(string p, bool m_IsMobile)
+        private static void SetBat_ActonBrightness(string p, bool isMobile)
         {
         }
         #endregion
 
         #region [■設定：消灯設定(バックライトオフ時間)<コンセント>]
         //---2009/04 更新
-        private static void SetAC_OffBrightnessTime(string p, bool m_IsMobile)
+        private static void SetAC_OffBrightnessTime(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
-                if (m_IsMobile)
+                RegistryKey rkBacklight;
+                if (isMobile)
                 {
                     // On Mobile, "0" turns the timeout off by writing ACTimeout = 0.
                     // ACTimeoutUnchecked is also 0 here, because Convert.ToInt32("0") is 0. A
                     // non-zero value is written to ACTimeout and the Unchecked value is cleared.
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("ACTimeout", 0, RegistryValueKind.DWord);
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("ACTimeout", 0, RegistryValueKind.DWord);
                         // Convert.ToInt32 throws on non-numeric text. The catch then ends the
                         // method, so if ACTimeout was already written, only that one value
                         // changes.
-                        rkCeBacklight.SetValue("ACTimeoutUnchecked", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight.SetValue("ACTimeoutUnchecked", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("ACTimeoutUnchecked", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("ACTimeout", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("ACTimeoutUnchecked", 0, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("ACTimeout", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
                 else
@@ -1031,16 +1031,16 @@ namespace ActSetCommand
                     //CE系のOSではシステム起動時にもレジストリを見に行っている
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightExternalOffEnable", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightExternalOffEnable", 0, RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightExternalOffEnable", 1, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BacklightExternalOffTime", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightExternalOffEnable", 1, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BacklightExternalOffTime", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
             }
@@ -1053,28 +1053,28 @@ namespace ActSetCommand
 
         #region [■設定：消灯設定(バックライトオフ時間)<バッテリー>]
         //---2009/04 更新
-        private static void SetBat_OffBrightnessTime(string p, bool m_IsMobile)
+        private static void SetBat_OffBrightnessTime(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
-                if (m_IsMobile)
+                RegistryKey rkBacklight;
+                if (isMobile)
                 {
                     // The battery version follows the same rules as the AC version: "0" writes 0
                     // to both values, and a non-zero value goes to BatteryTimeout.
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BatteryTimeout", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BatteryTimeoutUnchecked", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BatteryTimeout", 0, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BatteryTimeoutUnchecked", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BatteryTimeoutUnchecked", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BatteryTimeout", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BatteryTimeoutUnchecked", 0, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BatteryTimeout", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
                 else
@@ -1082,16 +1082,16 @@ namespace ActSetCommand
                     //CE系のOSではシステム起動時にもレジストリを見に行っている
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryOffEnable", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryOffEnable", 0, RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryOffEnable", 1, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BacklightBatteryOffTime", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryOffEnable", 1, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BacklightBatteryOffTime", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
             }
@@ -1103,28 +1103,28 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：消灯設定(バックライト点灯時間)<バッテリー>]
-        private static void SetBat_LowBrightnessTime(string p, bool m_IsMobile)
+        private static void SetBat_LowBrightnessTime(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
-                if (m_IsMobile)
+                RegistryKey rkBacklight;
+                if (isMobile)
                 {
                     // "0" clears only the dim flag. A non-zero value sets the flag and stores the
                     // time. The Mobile and CE branches use the same value names under different
                     // keys.
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryDimEnable", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryDimEnable", 0, RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryDimEnable", 1, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BacklightBatteryDimTime", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryDimEnable", 1, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BacklightBatteryDimTime", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
                 else
@@ -1132,16 +1132,16 @@ namespace ActSetCommand
                     //CE系のOSではシステム起動時にもレジストリを見に行っている
                     if ("0" == p)
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryDimEnable", 0, RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryDimEnable", 0, RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                     else
                     {
-                        rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
-                        rkCeBacklight.SetValue("BacklightBatteryDimEnable", 1, RegistryValueKind.DWord);
-                        rkCeBacklight.SetValue("BacklightBatteryDimTime", Convert.ToInt32(p), RegistryValueKind.DWord);
-                        rkCeBacklight.Close();
+                        rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                        rkBacklight.SetValue("BacklightBatteryDimEnable", 1, RegistryValueKind.DWord);
+                        rkBacklight.SetValue("BacklightBatteryDimTime", Convert.ToInt32(p), RegistryValueKind.DWord);
+                        rkBacklight.Close();
                     }
                 }
             }
@@ -1153,7 +1153,7 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：自動オフまでの時間<コンセント>]
-        private static void SetAC_SuspendTime(string p, bool m_IsMobile)
+        private static void SetAC_SuspendTime(string p, bool isMobile)
         {
             try
             {
@@ -1162,7 +1162,7 @@ namespace ActSetCommand
 
                 // Only one of the two names is written per platform. The name for the other
                 // platform is left untouched.
-                if (m_IsMobile)
+                if (isMobile)
                 {
                     // WM（Mobile）の場合は自動オフまでの時間はここに保存
                     rkTimeouts.SetValue(MOBILE_ACSUSPENDTIMEOUT_VALUENAME, Convert.ToInt32(p), RegistryValueKind.DWord);
@@ -1182,10 +1182,10 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：アイドルタイムアウト時間（起動禁止）<コンセント>]
-        private static void SetAC_SystemIdleTime(string p, bool m_IsMobile)
+        private static void SetAC_SystemIdleTime(string p, bool isMobile)
         {
             // WM（Mobile）では未対応（CE系のみ下記レジストリに値を保存）
-            if (m_IsMobile) return;
+            if (isMobile) return;
 
             try
             {
@@ -1201,10 +1201,10 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：アイドルタイムアウト時間(バックライト)<コンセント>]
-        private static void SetAC_UserIdleTime(string p, bool m_IsMobile)
+        private static void SetAC_UserIdleTime(string p, bool isMobile)
         {
             // WM（Mobile）では未対応（CE系のみ下記レジストリに値を保存）
-            if (m_IsMobile) return;
+            if (isMobile) return;
 
             try
             {
@@ -1220,14 +1220,14 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：自動オフまでの時間<バッテリー>]
-        private static void SetBat_SuspendTime(string p, bool m_IsMobile)
+        private static void SetBat_SuspendTime(string p, bool isMobile)
         {
             try
             {
                 // WM（Mobile）版とCE版の両方に対応する
                 RegistryKey rkTimeouts = Registry.LocalMachine.CreateSubKey(@"System\CurrentControlSet\Control\Power\Timeouts");
 
-                if (m_IsMobile)
+                if (isMobile)
                 {
                     // WM（Mobile）の場合は自動オフまでの時間はここに保存
                     rkTimeouts.SetValue(MOBILE_BATTSUSPENDTIMEOUT_VALUENAME, Convert.ToInt32(p), RegistryValueKind.DWord);
@@ -1247,10 +1247,10 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：アイドルタイムアウト時間（起動禁止）<バッテリー>]
-        private static void SetBat_SystemIdleTime(string p, bool m_IsMobile)
+        private static void SetBat_SystemIdleTime(string p, bool isMobile)
         {
             // WM（Mobile）では未対応（CE系のみ下記レジストリに値を保存）
-            if (m_IsMobile) return;
+            if (isMobile) return;
 
             try
             {
@@ -1266,10 +1266,10 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：アイドルタイムアウト時間(バックライト)<バッテリー>]
-        private static void SetBat_UserIdleTime(string p, bool m_IsMobile)
+        private static void SetBat_UserIdleTime(string p, bool isMobile)
         {
             // WM（Mobile）では未対応（CE系のみ下記レジストリに値を保存）
-            if (m_IsMobile) return;
+            if (isMobile) return;
 
             try
             {
@@ -1285,27 +1285,27 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：AC接続中バックライト明度]
-        private static void SetAC_Brightness(string p, bool m_IsMobile)
+        private static void SetAC_Brightness(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
+                RegistryKey rkBacklight;
                 // Converted before the key is opened, so a non-numeric value leaves no key open.
                 int iValue = Convert.ToInt32(p);
 
                 // Mobile uses HKCU\ControlPanel\BackLight; CE uses the driver key under HKLM. The
                 // value name is the same in both.
-                if (m_IsMobile)
+                if (isMobile)
                 {
-                    rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
                 }
                 else
                 {
-                    rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                rkCeBacklight.SetValue("BacklightExternalValue", iValue, RegistryValueKind.DWord);
-                rkCeBacklight.Close();
+                rkBacklight.SetValue("BacklightExternalValue", iValue, RegistryValueKind.DWord);
+                rkBacklight.Close();
             }
             catch (Exception ex)
             {
@@ -1315,24 +1315,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：バッテリー接続中バックライト明度(明度落し)]
-        private static void SetBat_LowBrightness(string p, bool m_IsMobile)
+        private static void SetBat_LowBrightness(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
+                RegistryKey rkBacklight;
                 int iValue = Convert.ToInt32(p);
 
-                if (m_IsMobile)
+                if (isMobile)
                 {
-                    rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
                 }
                 else
                 {
-                    rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                rkCeBacklight.SetValue("BacklightBatteryDimValue", iValue, RegistryValueKind.DWord);
-                rkCeBacklight.Close();
+                rkBacklight.SetValue("BacklightBatteryDimValue", iValue, RegistryValueKind.DWord);
+                rkBacklight.Close();
             }
             catch (Exception ex)
             {
@@ -1342,24 +1342,24 @@ namespace ActSetCommand
         #endregion
 
         #region [■設定：バッテリー接続中バックライト明度<バッテリー>]
-        private static void SetBat_Brightness(string p, bool m_IsMobile)
+        private static void SetBat_Brightness(string p, bool isMobile)
         {
             try
             {
-                RegistryKey rkCeBacklight;
+                RegistryKey rkBacklight;
                 int iValue = Convert.ToInt32(p);
 
-                if (m_IsMobile)
+                if (isMobile)
                 {
-                    rkCeBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.CurrentUser.CreateSubKey(MOBILE_BACKLIGHT_SUBKEY);
                 }
                 else
                 {
-                    rkCeBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
+                    rkBacklight = Registry.LocalMachine.CreateSubKey(CE_BACKLIGHT_SUBKEY);
                 }
 
-                rkCeBacklight.SetValue("BacklightBatteryValue", iValue, RegistryValueKind.DWord);
-                rkCeBacklight.Close();
+                rkBacklight.SetValue("BacklightBatteryValue", iValue, RegistryValueKind.DWord);
+                rkBacklight.Close();
             }
             catch (Exception ex)
             {
@@ -1377,11 +1377,11 @@ namespace ActSetCommand
             //2 = 高速
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Speed");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Speed");
                 // Main passes 2 for MAX, 1 for MID and 0 for LOW, so the file's "1" to "3" run in
                 // reverse order to SpeedMode.
-                rkPowerSaveEnergySave.SetValue("SpeedMode", p, RegistryValueKind.DWord);
-                rkPowerSaveEnergySave.Close();
+                rk.SetValue("SpeedMode", p, RegistryValueKind.DWord);
+                rk.Close();
             }
             catch (Exception ex)
             {
@@ -1393,16 +1393,16 @@ namespace ActSetCommand
         {
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Speed");
+                RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Speed");
                 if (p)
                 {
-                    rkPowerSaveEnergySave.SetValue("AutoSpeedStepOn", 1, RegistryValueKind.DWord);
+                    rk.SetValue("AutoSpeedStepOn", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("AutoSpeedStepOn", 0, RegistryValueKind.DWord);
+                    rk.SetValue("AutoSpeedStepOn", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch (Exception ex)
             {
@@ -1421,16 +1421,16 @@ namespace ActSetCommand
         {
             try
             {
-                RegistryKey rkPowerSaveEnergySave = Registry.LocalMachine.CreateSubKey(@"System\ErrorReporting\DumpSettings");
+                RegistryKey rk = Registry.LocalMachine.CreateSubKey(@"System\ErrorReporting\DumpSettings");
                 if (p)
                 {
-                    rkPowerSaveEnergySave.SetValue("DumpEnabled", 1, RegistryValueKind.DWord);
+                    rk.SetValue("DumpEnabled", 1, RegistryValueKind.DWord);
                 }
                 else
                 {
-                    rkPowerSaveEnergySave.SetValue("DumpEnabled", 0, RegistryValueKind.DWord);
+                    rk.SetValue("DumpEnabled", 0, RegistryValueKind.DWord);
                 }
-                rkPowerSaveEnergySave.Close();
+                rk.Close();
             }
             catch (Exception ex)
             {
@@ -1452,7 +1452,7 @@ namespace ActSetCommand
                 RegistryKey rkApp = Registry.CurrentUser.CreateSubKey(@"ControlPanel\Owner");
 
                 // 現状値
-                byte[] nowVal = new byte[640];
+                byte[] nowVal;
 
                 // 現状ユーザー名称取得
                 nowVal = (byte[])rkApp.GetValue("Owner");
@@ -1462,11 +1462,9 @@ namespace ActSetCommand
                 // is swallowed by the catch.
                 if (nowVal == null)
                 {
-                    byte[] chkVal = new byte[72];
                     // Seeds a missing Owner value with 36 characters, which encode to exactly 72
-                    // bytes in UTF-16. That length is enough for the fixed 72-byte copy below. The
-                    // result replaces the array allocated on the line above.
-                    chkVal = Encoding.GetEncoding("utf-16").GetBytes("123456789012345678901234567890123456");
+                    // bytes in UTF-16. That length is enough for the fixed 72-byte copy below.
+                    byte[] chkVal = Encoding.GetEncoding("utf-16").GetBytes("123456789012345678901234567890123456");
                     rkApp.SetValue("Owner", chkVal, RegistryValueKind.Binary);
                     // Reads the value back so that nowVal is the stored buffer and at least 72
                     // bytes long before the copy.
@@ -1475,35 +1473,33 @@ namespace ActSetCommand
 
 
                 // 値設定処理
-                byte[] PopyStr = new byte[72];
                 // The "utf-16" encoding writes little-endian code units with no byte-order mark,
-                // so each character takes exactly 2 bytes. This replaces the 72-byte array
-                // allocated on the line above, so that allocation only sets the initial reference.
-                PopyStr = Encoding.GetEncoding("utf-16").GetBytes(strIniData);
+                // so each character takes exactly 2 bytes.
+                byte[] newVal = Encoding.GetEncoding("utf-16").GetBytes(strIniData);
 
                 // 絶対値設定済現状値紐付け
-                IntPtr m_pClassInfo;
+                IntPtr pBuffer;
                 // A 72-byte unmanaged buffer is used to move the bytes. The finally block frees it
                 // even when a copy throws.
-                m_pClassInfo = Marshal.AllocHGlobal(72);
+                pBuffer = Marshal.AllocHGlobal(72);
                 try
                 {
-                    Marshal.Copy(new byte[72], 0, m_pClassInfo, 72);
+                    Marshal.Copy(new byte[72], 0, pBuffer, 72);
                     // Caps the copy at 72 bytes, which is 36 UTF-16 characters. A longer name is
                     // cut off there; for example a 40-character name gives 80 bytes and only the
                     // first 72 are used.
-                    Marshal.Copy(PopyStr, 0, m_pClassInfo, Math.Min(PopyStr.Length, 72));
+                    Marshal.Copy(newVal, 0, pBuffer, Math.Min(newVal.Length, 72));
                     // Copies exactly 72 bytes back over the start of the stored Owner value, so
                     // only the first 72 bytes change and anything after them keeps its old
                     // contents. When the new name encodes to fewer than 72 bytes, the tail of that
                     // window is the zeros the buffer was cleared to. If the stored value is
                     // shorter than 72 bytes, this copy throws, the catch swallows it and Owner is
                     // left as it was.
-                    Marshal.Copy(m_pClassInfo, nowVal, 0, 72);
+                    Marshal.Copy(pBuffer, nowVal, 0, 72);
                 }
                 finally
                 {
-                    Marshal.FreeHGlobal(m_pClassInfo);
+                    Marshal.FreeHGlobal(pBuffer);
                 }
 
                 rkApp.SetValue("Owner", nowVal, RegistryValueKind.Binary);
