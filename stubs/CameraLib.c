@@ -1,6 +1,6 @@
 /*
  * Stand-in for CameraLib.dll, the terminal's camera library, for running the Calib wrappers
- * (003_Calib/src/CameraLibNet.cs) on a machine without the camera. It exports the calls the
+ * (Calib/src/CameraLibNet.cs) on a machine without the camera. It exports the calls the
  * wrappers import and keeps the camera's state in plain variables: open and previewing flags and
  * every setting. A capture writes a blank BMP of the asked resolution (or zero bytes into the
  * caller's buffer), whatever image format is asked for.

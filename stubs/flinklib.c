@@ -1,6 +1,6 @@
 /*
  * Stand-in for flinklib.dll (imported also as FlinkLib.dll), the terminal's link library, for
- * running the Calib wrappers (004_Calib/src/MoFlinkLibNet.cs) on a machine without a PC or a host
+ * running the Calib wrappers (Calib/src/MoFlinkLibNet.cs) on a machine without a PC or a host
  * server. It exports the calls the wrappers import and keeps plain state:
  * - FLK, the file link to a PC: a folder on this machine stands for the PC's disk, named by the
  *   environment variable FLK_PC_DIR, by default flk_pc beside the program (made when missing).
